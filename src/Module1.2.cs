@@ -18,14 +18,20 @@ internal unsafe partial class Module1
     /// Sized delete: the second parameter is the block size in bytes, 16 for every guard released
     /// in this class.
     /// </summary>
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern void delete(void* p0, ulong p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void delete(void* p0);
+
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "malloc", SetLastError = true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void* @new(ulong p0);
 
     internal static void ReleaseGuardBuffer(std.ay.__l2._Guard_type* a)
     {
@@ -206,7 +212,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GetRuntimeClass2()
     {
-        return jrq();
+        return GetBaseRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetMessageMap(LayoutBuilderWnd* A_0)
@@ -285,7 +291,7 @@ internal unsafe partial class Module1
         // count that passes the check.
         if (_Count > 461168601842738790L)
         {
-            itn();
+            ThrowLengthError();
         }
         ulong num = _Count * 40uL;
         void* result;
@@ -298,8 +304,8 @@ internal unsafe partial class Module1
         else if (num >= 4096)
         {
             // The split is on bytes, not elements. At 40 bytes each, 102 elements (4080 bytes)
-            // still go through @new, while 103 (4120 bytes) go through iva.
-            result = iva(num);
+            // still go through @new, while 103 (4120 bytes) go through AllocateManuallyVectorAligned.
+            result = AllocateManuallyVectorAligned(num);
         }
         else
         {
@@ -342,7 +348,7 @@ internal unsafe partial class Module1
 
     internal static long GetInteropWindowHandle(LicenseEntryUpgradeInteropWindow* A_0)
     {
-        return jrk((InteropWindow*)A_0);
+        return GetInteropWindowId((InteropWindow*)A_0);
     }
 
     [SecuritySafeCritical]
@@ -722,7 +728,7 @@ internal unsafe partial class Module1
         // 18446744073709551608, the last multiple of 8 below 2^64.
         if (_Count > 2305843009213693951L)
         {
-            itn();
+            ThrowLengthError();
         }
         ulong num = _Count * 8uL;
         void* result;
@@ -734,8 +740,8 @@ internal unsafe partial class Module1
         else if (num >= 4096)
         {
             // At 8 bytes each, 511 pointers (4088 bytes) go through @new and 512 (4096 bytes)
-            // through iva.
-            result = iva(num);
+            // through AllocateManuallyVectorAligned.
+            result = AllocateManuallyVectorAligned(num);
         }
         else
         {
@@ -812,8 +818,8 @@ internal unsafe partial class Module1
     internal static void EnableSecureProtocols()
     {
         // Assignment replaces the whole set instead of adding to it. Afterwards the process offers
-        // exactly TLS 1.0, 1.2 and 1.3, and TLS 1.1 is not included.
-        ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
+        // exactly TLS 1.0, 1.1, 1.2 and 1.3.
+        ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
     }
 
     internal static void DestroyContainer(std.lm* A_0)
@@ -913,7 +919,7 @@ internal unsafe partial class Module1
         // 18446744073709551584.
         if (_Count > 576460752303423487L)
         {
-            itn();
+            ThrowLengthError();
         }
         ulong num = _Count * 32uL;
         void* result;
@@ -925,8 +931,8 @@ internal unsafe partial class Module1
         else if (num >= 4096)
         {
             // At 32 bytes each, 127 nodes (4064 bytes) go through @new and 128 (4096 bytes)
-            // through iva.
-            result = iva(num);
+            // through AllocateManuallyVectorAligned.
+            result = AllocateManuallyVectorAligned(num);
         }
         else
         {

@@ -1,9 +1,7 @@
 internal partial class Module1
 {
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static unsafe extern global::CRuntimeClass* GetDefaultRuntimeClass();
+    internal static unsafe partial global::CRuntimeClass* GetDefaultRuntimeClass();
     
     /// <summary>
     /// Each *Handle struct keeps a GCHandle value in its first 8 bytes, read and written as a
@@ -150,21 +148,21 @@ internal partial class Module1
     {
         // The cap is the largest count whose byte size still fits in 64 bits. 2305843009213693951
         // * 8 = 18446744073709551608, which is just below UInt64.MaxValue, so the multiplication
-        // below cannot wrap to a small size. Any larger count goes to itn() before a size is
+        // below cannot wrap to a small size. Any larger count goes to ThrowLengthError() before a size is
         // computed.
         if (_Count > (global::System.UInt64)2305843009213693951)
-            global::Module1.itn();
+            global::Module1.ThrowLengthError();
         // Each element is an 8-byte pointer. For example, 3 nodes take 24 bytes and 512 nodes take
         // exactly 4096 bytes.
         global::System.UInt64 _Size = _Count * 8;
         void* _Ptr;
         // A zero count returns null without calling either allocator, so callers must accept null
         // for an empty range. The split depends on byte size, not count: sizes of 4096 bytes and
-        // up go to iva, and smaller ones go to @new.
+        // up go to AllocateManuallyVectorAligned, and smaller ones go to @new.
         if (_Size == 0)
             _Ptr = (void*)0;
         else if (_Size >= 4096)
-            _Ptr = global::Module1.iva(_Size);
+            _Ptr = global::Module1.AllocateManuallyVectorAligned(_Size);
         else
             _Ptr = global::Module1.@new(_Size);
         return (global::ICustomFunctionNode**)_Ptr;
@@ -190,12 +188,12 @@ internal partial class Module1
         return (global::IDeviceOptionsNativeModelWrapper*)0;
     }
     /// <summary>
-    /// Every interop window type here takes its runtime class from jrq(). Only the message maps
+    /// Every interop window type here takes its runtime class from GetBaseRuntimeClass(). Only the message maps
     /// differ per window.
     /// </summary>
     internal static unsafe global::CRuntimeClass* GetCameraStillOptionsRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetCameraStillOptionsMessageMap(global::CameraStillOptionsInteropWnd* window)
     {
@@ -203,7 +201,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetCameraVideoOptionsRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetCameraVideoOptionsMessageMap(global::CameraVideoOptionsInteropWnd* window)
     {
@@ -211,7 +209,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetMicrophoneOptionsRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetMicrophoneOptionsMessageMap(global::MicrophoneOptionsInteropWnd* window)
     {
@@ -219,7 +217,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetBarCodeOptionsRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetBarCodeOptionsMessageMap(global::BarCodeOptionsInteropWnd* window)
     {
@@ -227,7 +225,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetSignatureOptionsRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetSignatureOptionsMessageMap(global::SignatureOptionsInteropWnd* window)
     {
@@ -467,11 +465,11 @@ internal partial class Module1
         return (global::IDotControlSetupNativeModelWrapper*)0;
     }
     /// <summary>
-    /// Shares the jrq() runtime class with the other interop windows.
+    /// Shares the GetBaseRuntimeClass() runtime class with the other interop windows.
     /// </summary>
     internal static unsafe global::CRuntimeClass* GetDotControlSetupRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     /// <summary>
     /// Each window type has its own message map. This one comes from jly().
@@ -539,7 +537,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetEARNewPasswordRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetEARNewPasswordMessageMap(global::EARNewPasswordWnd* window)
     {
@@ -597,7 +595,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetEAROpenRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetEAROpenMessageMap(global::EAROpenWnd* window)
     {
@@ -680,9 +678,9 @@ internal partial class Module1
         // still fits in 64 bits, and one more item would wrap. If the item size changes, this
         // number, the multiplier below and GetMaxItemCount must change together.
         if (_Count > (global::System.UInt64)256204778801521550)
-            global::Module1.itn();
+            global::Module1.ThrowLengthError();
         // Each ControlStyleMenuItem takes 72 bytes. For example, 3 items take 216 bytes and go to
-        // @new. 57 items take 4104 bytes, which crosses the 4096 threshold, so they go to iva.
+        // @new. 57 items take 4104 bytes, which crosses the 4096 threshold, so they go to AllocateManuallyVectorAligned.
         global::System.UInt64 _Size = _Count * 72;
         void* _Ptr;
         // Same rule as AllocateNodes. A zero count gives null, and the 4096-byte threshold applies
@@ -690,7 +688,7 @@ internal partial class Module1
         if (_Size == 0)
             _Ptr = (void*)0;
         else if (_Size >= 4096)
-            _Ptr = global::Module1.iva(_Size);
+            _Ptr = global::Module1.AllocateManuallyVectorAligned(_Size);
         else
             _Ptr = global::Module1.@new(_Size);
         return (global::IFieldPickerMixedModel.ControlStyleMenuItem*)_Ptr;
@@ -715,7 +713,7 @@ internal partial class Module1
     }
     internal static unsafe global::CRuntimeClass* GetHostedTagAlertRuntimeClass()
     {
-        return global::Module1.jrq();
+        return global::Module1.GetBaseRuntimeClass();
     }
     internal static unsafe global::AFX_MSGMAP* GetHostedTagAlertMessageMap(global::HostedTagAlertWnd* window)
     {
@@ -846,7 +844,7 @@ internal partial class Module1
         return gp;
     }
     /// <summary>
-    /// The base InteropWnd gets its runtime class from GetDefaultRuntimeClass instead of jrq().
+    /// The base InteropWnd gets its runtime class from GetDefaultRuntimeClass instead of GetBaseRuntimeClass().
     /// </summary>
     internal static unsafe global::CRuntimeClass* GetInteropWndRuntimeClass()
     {

@@ -146,7 +146,7 @@ internal partial class Module1 {
             buffer =  null;
         }
         else if (_Count >= 0x1000) {
-            buffer =  iva(_Count);
+            buffer =  AllocateManuallyVectorAligned(_Count);
         }
         else {
             buffer =  @new(_Count);
@@ -240,7 +240,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe ulong GetGbMaxSize(GbObject* self) {
-        // This is the largest element count AllocateGcBuffer accepts without calling itn.
+        // This is the largest element count AllocateGcBuffer accepts without calling ThrowLengthError.
         return  192153584101141162;
 	}
 
@@ -257,15 +257,15 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe GcElement* AllocateGcBuffer(GcBuffer* allocator, ulong _Count) {
-        // Counts above 192153584101141162 are sent to itn before the multiply. That number is the
+        // Counts above 192153584101141162 are sent to ThrowLengthError before the multiply. That number is the
         // largest count where count × 96 still fits in 64 bits (192153584101141162 × 96 =
         // 18446744073709551552), so no count at or below it can make the multiply wrap.
         // GetGbMaxSize reports the same number, and the two must change together.
         if (_Count > 192153584101141162) {
-            itn();
+            ThrowLengthError();
         }
 	    // Each element is 96 bytes. For example, 42 elements are 4032 bytes and go to @new, while
-	    // 43 elements are 4128 bytes and go to iva.
+	    // 43 elements are 4128 bytes and go to AllocateManuallyVectorAligned.
 	    ulong size =  _Count * 96;
         void* buffer;
         // The 0x1000 split compares bytes, not elements. A zero size returns null without calling
@@ -274,7 +274,7 @@ internal partial class Module1 {
             buffer =  null;
         }
         else if (size >= 0x1000) {
-            buffer =  iva(size);
+            buffer =  AllocateManuallyVectorAligned(size);
         }
         else {
             buffer =  @new(size);
@@ -365,17 +365,17 @@ internal partial class Module1 {
         // 576460752303423487 is 2^59 − 1. Times 32 that is 2^64 − 32, so any count at or below it
         // multiplies without wrapping. GetCuMaxSize returns the same number.
         if (_Count > 576460752303423487) {
-            itn();
+            ThrowLengthError();
         }
 	    // Each unistring is 32 bytes. 100 elements are 3200 bytes and use @new; 128 elements reach
-	    // exactly 4096 bytes and use iva.
+	    // exactly 4096 bytes and use AllocateManuallyVectorAligned.
 	    ulong size =  _Count * 32;
         void* buffer;
         if (size ==  0) {
             buffer =  null;
         }
         else if (size >= 0x1000) {
-            buffer =  iva(size);
+            buffer =  AllocateManuallyVectorAligned(size);
         }
         else {
             buffer =  @new(size);
@@ -439,7 +439,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe long GetCalcInteropKey(CalcInteropWindow* window) {
-        return  jrk((InteropWindow*)window);
+        return  GetInteropWindowId((InteropWindow*)window);
 	}
 
 	[System.Security.SecuritySafeCritical]
@@ -574,17 +574,17 @@ internal partial class Module1 {
         // 4611686018427387903 is 2^62 − 1. Times 4 that is 2^64 − 4, so counts at or below it
         // cannot wrap in the multiply. GetCvMaxSize returns the same number.
         if (_Count > 4611686018427387903) {
-            itn();
+            ThrowLengthError();
         }
 	    // Each int is four bytes. 1023 ints are 4092 bytes and use @new; 1024 ints are exactly
-	    // 4096 bytes and use iva.
+	    // 4096 bytes and use AllocateManuallyVectorAligned.
 	    ulong size =  _Count * 4;
         void* buffer;
         if (size ==  0) {
             buffer =  null;
         }
         else if (size >= 0x1000) {
-            buffer =  iva(size);
+            buffer =  AllocateManuallyVectorAligned(size);
         }
         else {
             buffer =  @new(size);
@@ -779,7 +779,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe CRuntimeClass* GetRuntimeClass() {
-        return  jrq();
+        return  GetBaseRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(ChangeFolderWnd* window) {
