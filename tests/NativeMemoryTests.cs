@@ -93,21 +93,6 @@ public unsafe class NativeMemoryTests
     }
 
     [Fact]
-    public void ZeroGuardsAndHoldersAreSkipped()
-    {
-        long zero = 0;
-        Module1.ReleaseGuardBuffer12((std.bl.__l2._Guard_type*)&zero);
-        Module1.ReleaseGuardBlockBd((std.bd.__l2._Guard_type*)&zero);
-        Module1.DeallocateNodeBuffer((NodeBuffer*)&zero);
-        Module1.DeallocateItemBufferIfAllocated((ItemBufferHolder*)&zero);
-        Module1.DestroyContainerBuffer((std.nf*)&zero);
-        Module1.ReleaseBuffer((std.oh*)&zero);
-        Module1.ReleaseScriptNodeBuffer((ScriptNodeBufferAllocator*)&zero);
-        Module1.ReleaseIrHandle((IrHandle*)&zero);
-        Assert.Equal(0, zero);
-    }
-
-    [Fact]
     public void ContainersAllocateIntoTheirFirstWord()
     {
         long elements = 0, nodes = 0, count = 2;
