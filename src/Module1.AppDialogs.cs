@@ -778,11 +778,11 @@ internal partial class Module1 {
         return  null;
 	}
 
-	internal static unsafe CRuntimeClass* GetRuntimeClass() {
+	internal static unsafe CRuntimeClass* GetChangeFolderRuntimeClass() {
         return  GetBaseRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* GetMessageMap(ChangeFolderWnd* window) {
+	internal static unsafe AFX_MSGMAP* GetChangeFolderMessageMap(ChangeFolderWnd* window) {
         return  jex();
 	}
 

@@ -46,7 +46,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer2(std.bg.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.bg.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer3(std.au.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.au.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -66,7 +66,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer4(std.am.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.am.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -76,7 +76,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer5(std.aw.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.aw.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer6(std.ax.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.ax.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -96,7 +96,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer7(std.an.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.an.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -106,7 +106,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer8(std.av.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.av.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer9(std.bh.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.bh.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer10(std.az.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.az.__l2._Guard_type* a)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
@@ -210,12 +210,12 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static CRuntimeClass* GetRuntimeClass2()
+    internal static CRuntimeClass* GetLayoutBuilderRuntimeClass()
     {
         return GetBaseRuntimeClass();
     }
 
-    internal static AFX_MSGMAP* GetMessageMap(LayoutBuilderWnd* A_0)
+    internal static AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* A_0)
     {
         return jwg();
     }
@@ -827,7 +827,7 @@ internal unsafe partial class Module1
         kef((std.kx*)A_0);
     }
 
-    internal static void FreeActionHandle(aa.__l2.nm* A_0)
+    internal static void ReleaseIntActionSlot(aa.__l2.nm* A_0)
     {
         // nm and nn are read the same way, as a 64-bit handle in the first 8 bytes, so the cast
         // frees the same slot and zeroes it.
@@ -835,7 +835,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static Action<int> GetIntActionHandle(nn* A_0)
+    internal static Action<int> GetIntActionDelegate(nn* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -876,7 +876,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static void ReleaseGuardBuffer11(std.bk.__l2._Guard_type* A_0)
+    internal static void ReleaseGuardBuffer(std.bk.__l2._Guard_type* A_0)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
         if (_Guard != null)
@@ -886,7 +886,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer12(std.bl.__l2._Guard_type* A_0)
+    internal static void ReleaseGuardBuffer(std.bl.__l2._Guard_type* A_0)
     {
         m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
         if (_Guard != null)

@@ -11,7 +11,7 @@ internal partial class Module1
     internal static partial void AfxThrowOleException(int p0);
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ObjectHandleSlot* CopyObjectHandle(ObjectHandleSlot* a, ObjectHandleSlot* r)
+    internal static unsafe ObjectHandleSlot* CopyQuickOpenWindowHandle(ObjectHandleSlot* a, ObjectHandleSlot* r)
     {
         var h = new IntPtr((long)(* (long*) r));
         IntPtr t;
@@ -136,7 +136,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspace2(EditWorkspaceHandleSlot* a)
+    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspaceFromHandle(EditWorkspaceHandleSlot* a)
     {
         var handle = new IntPtr( * (long*) a);
         var target = (global::System.Runtime.InteropServices.GCHandle)handle;
@@ -469,7 +469,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void ReleaseGuardBlockBc(std.bc.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.bc.__l2._Guard_type* a)
     {
         // A zero guard means there is nothing to release and the delete is skipped.
         ulong x = (ulong)( * (long*) a);
@@ -482,7 +482,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockBa(std.ba.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.ba.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -492,7 +492,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockAk(std.ak.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.ak.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -502,7 +502,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockAq(std.aq.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.aq.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -512,7 +512,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockAt(std.at.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.at.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -522,7 +522,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockAl(std.al.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.al.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -532,7 +532,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockBb(std.bb.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.bb.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
@@ -542,7 +542,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseGuardBlockBd(std.bd.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.bd.__l2._Guard_type* a)
     {
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)

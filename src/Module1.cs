@@ -11,7 +11,7 @@ internal partial class Module1
     /// GCHandle. Every Get and Get...Value method in this class follows these rules.
     /// </summary>
     [global::System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe global::WindowsUI.ImportFunctions.ImportFunctions GetImportFunctions2(global::ImportFunctionsHandle* handle)
+    internal static unsafe global::WindowsUI.ImportFunctions.ImportFunctions GetImportFunctionsValue(global::ImportFunctionsHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
@@ -694,11 +694,11 @@ internal partial class Module1
         return (global::IFieldPickerMixedModel.ControlStyleMenuItem*)_Ptr;
     }
     /// <summary>
-    /// Registers jod through _atexit_m so it runs at exit.
+    /// Registers ExitHandler through _atexit_m so it runs at exit.
     /// </summary>
     internal static unsafe void RegisterExitHandler()
     {
-        global::Module1._atexit_m((delegate*<void>)&global::Module1.jod);
+        global::Module1._atexit_m((delegate*<void>)&global::Module1.ExitHandler);
     }
     /// <summary>
     /// The map base is passed to joi at the same address, reinterpreted as its node base.
@@ -794,7 +794,7 @@ internal partial class Module1
     /// getters.
     /// </summary>
     [global::System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe global::WindowsUI.FMWindow GetFMWindow2(global::FMWindowHandle* handle)
+    internal static unsafe global::WindowsUI.FMWindow GetFMWindowValue(global::FMWindowHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
@@ -816,7 +816,7 @@ internal partial class Module1
     /// InvalidCastException.
     /// </summary>
     [global::System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe global::System.Windows.Window GetWindow2(global::WindowHandle* handle)
+    internal static unsafe global::System.Windows.Window GetWindowValue(global::WindowHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;

@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         exitFunctions.Push((IntPtr)function);
     }
 
-    internal static void jod()
+    internal static void ExitHandler()
     {
     }
 

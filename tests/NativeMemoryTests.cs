@@ -83,7 +83,7 @@ public unsafe class NativeMemoryTests
         Module1.ReleaseGuardBuffer((std.ay.__l2._Guard_type*)&guard);
         Module1.ReleaseDetailsHandle((DetailsHandle*)&details);
         guard = (long)Module1.@new(16);
-        Module1.ReleaseGuardBlockBc((std.bc.__l2._Guard_type*)&guard);
+        Module1.ReleaseGuardBuffer((std.bc.__l2._Guard_type*)&guard);
 
         long* stream = (long*)NewBlock();
         *stream = 2;

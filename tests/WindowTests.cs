@@ -13,7 +13,7 @@ public unsafe class WindowTests
             (IntPtr)Module1.GetMicrophoneOptionsRuntimeClass(), (IntPtr)Module1.GetBarCodeOptionsRuntimeClass(),
             (IntPtr)Module1.GetSignatureOptionsRuntimeClass(), (IntPtr)Module1.GetDotControlSetupRuntimeClass(),
             (IntPtr)Module1.GetEARNewPasswordRuntimeClass(), (IntPtr)Module1.GetEAROpenRuntimeClass(),
-            (IntPtr)Module1.GetHostedTagAlertRuntimeClass(), (IntPtr)Module1.GetRuntimeClass2(), (IntPtr)Module1.GetRuntimeClass(),
+            (IntPtr)Module1.GetHostedTagAlertRuntimeClass(), (IntPtr)Module1.GetLayoutBuilderRuntimeClass(), (IntPtr)Module1.GetChangeFolderRuntimeClass(),
             (IntPtr)Module1.GetUploadRuntimeClass(), (IntPtr)Module1.GetRefreshObjectDlgRuntimeClass(),
             (IntPtr)Module1.GetThemePickerRuntimeClass(), (IntPtr)Module1.GetStyleNameDialogRuntimeClass(),
         };
@@ -28,7 +28,7 @@ public unsafe class WindowTests
             (IntPtr)Module1.GetSignatureOptionsMessageMap(null), (IntPtr)Module1.GetDotControlSetupMessageMap(null),
             (IntPtr)Module1.GetEARNewPasswordMessageMap(null), (IntPtr)Module1.GetEAROpenMessageMap(null),
             (IntPtr)Module1.GetHostedTagAlertMessageMap(null), (IntPtr)Module1.GetInteropWndMessageMap(null),
-            (IntPtr)Module1.GetMessageMap((LayoutBuilderWnd*)null), (IntPtr)Module1.GetMessageMap((ChangeFolderWnd*)null),
+            (IntPtr)Module1.GetLayoutBuilderMessageMap((LayoutBuilderWnd*)null), (IntPtr)Module1.GetChangeFolderMessageMap((ChangeFolderWnd*)null),
             (IntPtr)Module1.GetUploadMessageMap(null), (IntPtr)Module1.GetRefreshObjectDlgMessageMap(null),
             (IntPtr)Module1.GetThemePickerMessageMap(null), (IntPtr)Module1.GetStyleNameDialogMessageMap(null),
         };
