@@ -25,13 +25,13 @@ internal static unsafe class Example
 
         long slot = 0, copy = 0;
         var dialog = new WindowsUI.LaunchCenterUI();
-        Module1.InitEmptyLaunchCenterUIHandle((ln*)&slot);
-        Console.WriteLine($"Empty slot holds null: {Module1.GetLaunchCenterUI((ln*)&slot) == null}");
-        Module1.SetLaunchCenterUI((ln*)&slot, dialog);
-        Module1.AssignLaunchCenterUIHandle((ln*)&copy, (ln*)&slot);
-        Module1.FreeLaunchCenterUIHandle((ln*)&slot);
-        Console.WriteLine($"Copy still holds the dialog after the slot is freed: {ReferenceEquals(Module1.GetLaunchCenterUI((ln*)&copy), dialog)}, slot is {slot}");
-        Module1.FreeLaunchCenterUIHandle((ln*)&copy);
+        Module1.InitEmptyLaunchCenterUIHandle((LaunchCenterUIHandle*)&slot);
+        Console.WriteLine($"Empty slot holds null: {Module1.GetLaunchCenterUI((LaunchCenterUIHandle*)&slot) == null}");
+        Module1.SetLaunchCenterUI((LaunchCenterUIHandle*)&slot, dialog);
+        Module1.AssignLaunchCenterUIHandle((LaunchCenterUIHandle*)&copy, (LaunchCenterUIHandle*)&slot);
+        Module1.FreeLaunchCenterUIHandle((LaunchCenterUIHandle*)&slot);
+        Console.WriteLine($"Copy still holds the dialog after the slot is freed: {ReferenceEquals(Module1.GetLaunchCenterUI((LaunchCenterUIHandle*)&copy), dialog)}, slot is {slot}");
+        Module1.FreeLaunchCenterUIHandle((LaunchCenterUIHandle*)&copy);
 
         long container = 0;
         Module1.AllocateNodesInto((std.nr*)&container);

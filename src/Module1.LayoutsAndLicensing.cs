@@ -137,7 +137,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LaunchCenterUI GetLaunchCenterUI(ln* A_0)
+    internal static WindowsUI.LaunchCenterUI GetLaunchCenterUI(LaunchCenterUIHandle* A_0)
     {
         // The slot holds a GCHandle as a 64-bit integer. A handle with a null target yields null
         // here, while a zeroed slot makes the cast throw.
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LaunchCenterUI ReadLaunchCenterUIHandle(ln* A_0)
+    internal static WindowsUI.LaunchCenterUI ReadLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
     {
         // Same as GetLaunchCenterUI; neither reads change or free the handle.
         IntPtr target = new IntPtr(*(long*)A_0);
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ln* SetLaunchCenterUI(ln* A_0, WindowsUI.LaunchCenterUI t)
+    internal static LaunchCenterUIHandle* SetLaunchCenterUI(LaunchCenterUIHandle* A_0, WindowsUI.LaunchCenterUI t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLaunchCenterUIHandle(ln* A_0)
+    internal static void FreeLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static ln* AssignLaunchCenterUIHandle(ln* A_0, ln* A_1)
+    internal static LaunchCenterUIHandle* AssignLaunchCenterUIHandle(LaunchCenterUIHandle* A_0, LaunchCenterUIHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -195,7 +195,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static ln* InitEmptyLaunchCenterUIHandle(ln* A_0)
+    internal static LaunchCenterUIHandle* InitEmptyLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
     {
         // A handle with a null target lets Get return null and Set fill it later, without the slot
         // ever being zero.
@@ -221,7 +221,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LayoutBuilderUI GetLayoutBuilderUI(lo* A_0)
+    internal static WindowsUI.LayoutBuilderUI GetLayoutBuilderUI(LayoutBuilderUIHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static lo* SetLayoutBuilderUI(lo* A_0, WindowsUI.LayoutBuilderUI t)
+    internal static LayoutBuilderUIHandle* SetLayoutBuilderUI(LayoutBuilderUIHandle* A_0, WindowsUI.LayoutBuilderUI t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -240,7 +240,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLayoutBuilderUIHandle(lo* A_0)
+    internal static void FreeLayoutBuilderUIHandle(LayoutBuilderUIHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -250,7 +250,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static lo* InitEmptyLayoutBuilderUIHandle(lo* A_0)
+    internal static LayoutBuilderUIHandle* InitEmptyLayoutBuilderUIHandle(LayoutBuilderUIHandle* A_0)
     {
         IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
         *(long*)A_0 = (long)intPtr.ToPointer();
@@ -352,7 +352,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow GetLicenseEntryUpgradeWindow(mk* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow GetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -360,7 +360,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow ReadLicenseEntryUpgradeWindow(mk* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow ReadLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -369,7 +369,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static mk* SetLicenseEntryUpgradeWindow(mk* A_0, WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow t)
+    internal static LicenseEntryUpgradeWindowHandle* SetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -379,7 +379,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseEntryUpgradeWindowHandle(mk* A_0)
+    internal static void FreeLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -388,7 +388,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static mk* AssignLicenseEntryUpgradeWindowHandle(mk* A_0, mk* A_1)
+    internal static LicenseEntryUpgradeWindowHandle* AssignLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* A_0, LicenseEntryUpgradeWindowHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -403,7 +403,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseAgreement.LicenseAgreementWindow GetLicenseAgreementWindow(mo* A_0)
+    internal static WindowsUI.LicenseAgreement.LicenseAgreementWindow GetLicenseAgreementWindow(LicenseAgreementWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static mo* SetLicenseAgreementWindow(mo* A_0, WindowsUI.LicenseAgreement.LicenseAgreementWindow t)
+    internal static LicenseAgreementWindowHandle* SetLicenseAgreementWindow(LicenseAgreementWindowHandle* A_0, WindowsUI.LicenseAgreement.LicenseAgreementWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -422,7 +422,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseAgreementWindowHandle(mo* A_0)
+    internal static void FreeLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -431,7 +431,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static mo* AssignLicenseAgreementWindowHandle(mo* A_0, mo* A_1)
+    internal static LicenseAgreementWindowHandle* AssignLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* A_0, LicenseAgreementWindowHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -441,7 +441,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryWindow GetLicenseEntryWindow(mp* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseEntryWindow GetLicenseEntryWindow(LicenseEntryWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -450,7 +450,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static mp* SetLicenseEntryWindow(mp* A_0, WindowsUI.LicenseStatus.LicenseEntryWindow t)
+    internal static LicenseEntryWindowHandle* SetLicenseEntryWindow(LicenseEntryWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseEntryWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseEntryWindowHandle(mp* A_0)
+    internal static void FreeLicenseEntryWindowHandle(LicenseEntryWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static mp* AssignLicenseEntryWindowHandle(mp* A_0, mp* A_1)
+    internal static LicenseEntryWindowHandle* AssignLicenseEntryWindowHandle(LicenseEntryWindowHandle* A_0, LicenseEntryWindowHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -479,7 +479,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseStatusWindow GetLicenseStatusWindow(mq* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseStatusWindow GetLicenseStatusWindow(LicenseStatusWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static mq* SetLicenseStatusWindow(mq* A_0, WindowsUI.LicenseStatus.LicenseStatusWindow t)
+    internal static LicenseStatusWindowHandle* SetLicenseStatusWindow(LicenseStatusWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseStatusWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -498,7 +498,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLicenseStatusWindowHandle(mq* A_0)
+    internal static void FreeLicenseStatusWindowHandle(LicenseStatusWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -507,7 +507,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static mq* AssignLicenseStatusWindowHandle(mq* A_0, mq* A_1)
+    internal static LicenseStatusWindowHandle* AssignLicenseStatusWindowHandle(LicenseStatusWindowHandle* A_0, LicenseStatusWindowHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -517,7 +517,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static LayoutObjectTreeManagedModel GetLayoutObjectTreeManagedModel(mu* A_0)
+    internal static LayoutObjectTreeManagedModel GetLayoutObjectTreeManagedModel(LayoutObjectTreeHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -526,7 +526,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLayoutObjectTreeHandle(mu* A_0)
+    internal static void FreeLayoutObjectTreeHandle(LayoutObjectTreeHandle* A_0)
     {
         // Zeroing the slot after Free makes any later use of it throw on the cast instead of
         // reaching a released handle.
@@ -537,7 +537,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static AddonComponentsManagedModel GetAddonComponentsManagedModel(mw* A_0)
+    internal static AddonComponentsManagedModel GetAddonComponentsManagedModel(AddonComponentsHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -546,7 +546,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeAddonComponentsHandle(mw* A_0)
+    internal static void FreeAddonComponentsHandle(AddonComponentsHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static FieldPickerManagedModel GetFieldPickerManagedModel(mx* A_0)
+    internal static FieldPickerManagedModel GetFieldPickerManagedModel(FieldPickerHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -564,7 +564,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeFieldPickerHandle(mx* A_0)
+    internal static void FreeFieldPickerHandle(FieldPickerHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow GetObjectsPaneWindow(nb* A_0)
+    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow GetObjectsPaneWindow(ObjectsPaneWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -591,7 +591,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow ReadObjectsPaneWindow(nb* A_0)
+    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow ReadObjectsPaneWindow(ObjectsPaneWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -600,7 +600,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static nb* SetObjectsPaneWindow(nb* A_0, WindowsUI.DocumentWorkspace.ObjectsPaneWindow t)
+    internal static ObjectsPaneWindowHandle* SetObjectsPaneWindow(ObjectsPaneWindowHandle* A_0, WindowsUI.DocumentWorkspace.ObjectsPaneWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeObjectsPaneWindowHandle(nb* A_0)
+    internal static void FreeObjectsPaneWindowHandle(ObjectsPaneWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -619,7 +619,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static nb* AssignObjectsPaneWindowHandle(nb* A_0, nb* A_1)
+    internal static ObjectsPaneWindowHandle* AssignObjectsPaneWindowHandle(ObjectsPaneWindowHandle* A_0, ObjectsPaneWindowHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -643,7 +643,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ManageLayouts.ManageLayouts GetManageLayouts(nd* A_0)
+    internal static WindowsUI.ManageLayouts.ManageLayouts GetManageLayouts(ManageLayoutsHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -651,7 +651,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ManageLayouts.ManageLayouts ReadManageLayouts(nd* A_0)
+    internal static WindowsUI.ManageLayouts.ManageLayouts ReadManageLayouts(ManageLayoutsHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -660,7 +660,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static nd* SetManageLayouts(nd* A_0, WindowsUI.ManageLayouts.ManageLayouts t)
+    internal static ManageLayoutsHandle* SetManageLayouts(ManageLayoutsHandle* A_0, WindowsUI.ManageLayouts.ManageLayouts t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -670,7 +670,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeManageLayoutsHandle(nd* A_0)
+    internal static void FreeManageLayoutsHandle(ManageLayoutsHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -679,7 +679,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static nd* AssignManageLayoutsHandle(nd* A_0, nd* A_1)
+    internal static ManageLayoutsHandle* AssignManageLayoutsHandle(ManageLayoutsHandle* A_0, ManageLayoutsHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -690,7 +690,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static nd* InitEmptyManageLayoutsHandle(nd* A_0)
+    internal static ManageLayoutsHandle* InitEmptyManageLayoutsHandle(ManageLayoutsHandle* A_0)
     {
         IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
         *(long*)A_0 = (long)intPtr.ToPointer();
@@ -827,15 +827,15 @@ internal unsafe partial class Module1
         kef((std.kx*)A_0);
     }
 
-    internal static void ReleaseIntActionSlot(aa.__l2.nm* A_0)
+    internal static void ReleaseIntActionSlot(IntActionSlot* A_0)
     {
-        // nm and nn are read the same way, as a 64-bit handle in the first 8 bytes, so the cast
+        // IntActionSlot and IntActionHandle are read the same way, as a 64-bit handle in the first 8 bytes, so the cast
         // frees the same slot and zeroes it.
-        FreeIntActionHandle((nn*)A_0);
+        FreeIntActionHandle((IntActionHandle*)A_0);
     }
 
     [SecuritySafeCritical]
-    internal static Action<int> GetIntActionDelegate(nn* A_0)
+    internal static Action<int> GetIntActionDelegate(IntActionHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -844,7 +844,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeIntActionHandle(nn* A_0)
+    internal static void FreeIntActionHandle(IntActionHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -853,7 +853,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static nn* AssignIntActionHandle(nn* A_0, nn* A_1)
+    internal static IntActionHandle* AssignIntActionHandle(IntActionHandle* A_0, IntActionHandle* A_1)
     {
         // A new handle is allocated for the same delegate, so each slot can be freed on its own.
         IntPtr target = new IntPtr(*(long*)A_1);
@@ -970,7 +970,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ProgressDialog GetProgressDialog(of* A_0)
+    internal static WindowsUI.ProgressDialog GetProgressDialog(ProgressDialogHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -978,7 +978,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ProgressDialog ReadProgressDialog(of* A_0)
+    internal static WindowsUI.ProgressDialog ReadProgressDialog(ProgressDialogHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -987,7 +987,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static of* SetProgressDialog(of* A_0, WindowsUI.ProgressDialog t)
+    internal static ProgressDialogHandle* SetProgressDialog(ProgressDialogHandle* A_0, WindowsUI.ProgressDialog t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -997,7 +997,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeProgressDialogHandle(of* A_0)
+    internal static void FreeProgressDialogHandle(ProgressDialogHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -1006,7 +1006,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static of* AssignProgressDialogHandle(of* A_0, of* A_1)
+    internal static ProgressDialogHandle* AssignProgressDialogHandle(ProgressDialogHandle* A_0, ProgressDialogHandle* A_1)
     {
         IntPtr target = new IntPtr(*(long*)A_1);
         GCHandle gCHandle = (GCHandle)target;
@@ -1031,7 +1031,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static QuickOpenManagedModel GetQuickOpenModel(oi* A_0)
+    internal static QuickOpenManagedModel GetQuickOpenModel(QuickOpenModelHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -1040,7 +1040,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeQuickOpenModelHandle(oi* A_0)
+    internal static void FreeQuickOpenModelHandle(QuickOpenModelHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -1049,7 +1049,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.QuickOpen.QuickOpenWindow GetQuickOpenWindow(ObjectHandleSlot* A_0)
+    internal static WindowsUI.QuickOpen.QuickOpenWindow GetQuickOpenWindow(QuickOpenWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -1058,7 +1058,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ObjectHandleSlot* SetQuickOpenWindow(ObjectHandleSlot* A_0, WindowsUI.QuickOpen.QuickOpenWindow t)
+    internal static QuickOpenWindowHandle* SetQuickOpenWindow(QuickOpenWindowHandle* A_0, WindowsUI.QuickOpen.QuickOpenWindow t)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;
@@ -1068,7 +1068,7 @@ internal unsafe partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeQuickOpenWindowHandle(ObjectHandleSlot* A_0)
+    internal static void FreeQuickOpenWindowHandle(QuickOpenWindowHandle* A_0)
     {
         IntPtr target = new IntPtr(*(long*)A_0);
         GCHandle gCHandle = (GCHandle)target;

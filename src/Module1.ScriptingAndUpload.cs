@@ -11,7 +11,7 @@ internal partial class Module1
     internal static partial void AfxThrowOleException(int p0);
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ObjectHandleSlot* CopyQuickOpenWindowHandle(ObjectHandleSlot* a, ObjectHandleSlot* r)
+    internal static unsafe QuickOpenWindowHandle* CopyQuickOpenWindowHandle(QuickOpenWindowHandle* a, QuickOpenWindowHandle* r)
     {
         var h = new IntPtr((long)(* (long*) r));
         IntPtr t;

@@ -12,20 +12,20 @@ public unsafe class SlotTests
     {
         long dialogSlot = 0, dialogCopy = 0;
         var dialog = new WindowsUI.LaunchCenterUI();
-        Module1.InitEmptyLaunchCenterUIHandle((ln*)&dialogSlot);
-        Assert.Null(Module1.GetLaunchCenterUI((ln*)&dialogSlot));
-        Module1.SetLaunchCenterUI((ln*)&dialogSlot, dialog);
-        Assert.Same(dialog, Module1.ReadLaunchCenterUIHandle((ln*)&dialogSlot));
-        Module1.AssignLaunchCenterUIHandle((ln*)&dialogCopy, (ln*)&dialogSlot);
-        Assert.Same(dialog, Module1.GetLaunchCenterUI((ln*)&dialogCopy));
-        Module1.FreeLaunchCenterUIHandle((ln*)&dialogSlot);
-        Module1.FreeLaunchCenterUIHandle((ln*)&dialogCopy);
+        Module1.InitEmptyLaunchCenterUIHandle((LaunchCenterUIHandle*)&dialogSlot);
+        Assert.Null(Module1.GetLaunchCenterUI((LaunchCenterUIHandle*)&dialogSlot));
+        Module1.SetLaunchCenterUI((LaunchCenterUIHandle*)&dialogSlot, dialog);
+        Assert.Same(dialog, Module1.ReadLaunchCenterUIHandle((LaunchCenterUIHandle*)&dialogSlot));
+        Module1.AssignLaunchCenterUIHandle((LaunchCenterUIHandle*)&dialogCopy, (LaunchCenterUIHandle*)&dialogSlot);
+        Assert.Same(dialog, Module1.GetLaunchCenterUI((LaunchCenterUIHandle*)&dialogCopy));
+        Module1.FreeLaunchCenterUIHandle((LaunchCenterUIHandle*)&dialogSlot);
+        Module1.FreeLaunchCenterUIHandle((LaunchCenterUIHandle*)&dialogCopy);
         Assert.Equal(0, dialogSlot + dialogCopy);
 
         var model = new QuickOpenManagedModel();
         long modelSlot = HandleTo(model);
-        Assert.Same(model, Module1.GetQuickOpenModel((oi*)&modelSlot));
-        Module1.FreeQuickOpenModelHandle((oi*)&modelSlot);
+        Assert.Same(model, Module1.GetQuickOpenModel((QuickOpenModelHandle*)&modelSlot));
+        Module1.FreeQuickOpenModelHandle((QuickOpenModelHandle*)&modelSlot);
 
         Action<uint> action = _ => { };
         long actionSlot = HandleTo(action), actionCopy = 0;
