@@ -155,8 +155,8 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe void ReleaseSwapStream(Draco.SwapIStream* stream) {
-        // The stream is passed to mca as its RefCountedObj base.
-        mca((Draco.RefCountedObj*)stream);
+        // The stream is passed to ReleaseRefCountedObj as its RefCountedObj base.
+        ReleaseRefCountedObj((Draco.RefCountedObj*)stream);
 	}
 
 	internal static unsafe void ReleaseFpObject(Block24Slot11* self) {
@@ -704,7 +704,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe void ReleaseImObject(ImObject* self) {
-        mah((Draco.unistring*)self);
+        DestroyUnistring((Draco.unistring*)self);
 	}
 
 	internal static unsafe void ReleaseIoObject(Block24Slot01* self) {
@@ -783,7 +783,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe AFX_MSGMAP* GetChangeFolderMessageMap(ChangeFolderWnd* window) {
-        return  jex();
+        return  GetChangeFolderThisMessageMap();
 	}
 
 	[System.Security.SecuritySafeCritical]

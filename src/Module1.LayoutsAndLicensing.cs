@@ -217,7 +217,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* A_0)
     {
-        return jwg();
+        return GetLayoutBuilderThisMessageMap();
     }
 
     [SecuritySafeCritical]
@@ -630,10 +630,11 @@ internal unsafe partial class Module1
 
     internal static void DispatchWindowUpdate(ManageLayoutsWindow* A_0, int updateKind, [MarshalAs(UnmanagedType.U1)] bool canInteract)
     {
-        // Only update kind 11 reaches kcf; every other kind is ignored, whatever canInteract says.
+        // Only update kind 11 reaches EnableManageLayouts; every other kind is ignored, whatever
+        // canInteract says.
         if (updateKind == 11)
         {
-            kcf(A_0, canInteract);
+            EnableManageLayouts(A_0, canInteract);
         }
     }
 

@@ -197,7 +197,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetCameraStillOptionsMessageMap(global::CameraStillOptionsInteropWnd* window)
     {
-        return global::Module1.jje();
+        return global::Module1.GetCameraStillOptionsThisMessageMap();
     }
     internal static unsafe global::CRuntimeClass* GetCameraVideoOptionsRuntimeClass()
     {
@@ -205,7 +205,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetCameraVideoOptionsMessageMap(global::CameraVideoOptionsInteropWnd* window)
     {
-        return global::Module1.jjm();
+        return global::Module1.GetCameraVideoOptionsThisMessageMap();
     }
     internal static unsafe global::CRuntimeClass* GetMicrophoneOptionsRuntimeClass()
     {
@@ -213,7 +213,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetMicrophoneOptionsMessageMap(global::MicrophoneOptionsInteropWnd* window)
     {
-        return global::Module1.jju();
+        return global::Module1.GetMicrophoneOptionsThisMessageMap();
     }
     internal static unsafe global::CRuntimeClass* GetBarCodeOptionsRuntimeClass()
     {
@@ -221,7 +221,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetBarCodeOptionsMessageMap(global::BarCodeOptionsInteropWnd* window)
     {
-        return global::Module1.jkc();
+        return global::Module1.GetBarCodeOptionsThisMessageMap();
     }
     internal static unsafe global::CRuntimeClass* GetSignatureOptionsRuntimeClass()
     {
@@ -229,7 +229,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetSignatureOptionsMessageMap(global::SignatureOptionsInteropWnd* window)
     {
-        return global::Module1.jkk();
+        return global::Module1.GetSignatureOptionsThisMessageMap();
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFSignatureOptionsDialog GetWPFSignatureOptionsDialog(global::WPFSignatureOptionsDialogHandle* handle)
@@ -472,11 +472,11 @@ internal partial class Module1
         return global::Module1.GetBaseRuntimeClass();
     }
     /// <summary>
-    /// Each window type has its own message map. This one comes from jly().
+    /// Each window type has its own message map. This one comes from GetDotControlSetupThisMessageMap().
     /// </summary>
     internal static unsafe global::AFX_MSGMAP* GetDotControlSetupMessageMap(global::DotControlSetupInteropWnd* window)
     {
-        return global::Module1.jly();
+        return global::Module1.GetDotControlSetupThisMessageMap();
     }
     /// <summary>
     /// Reads the dot-control setup dialog through the same slot rules. A null target gives null.
@@ -541,7 +541,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetEARNewPasswordMessageMap(global::EARNewPasswordWnd* window)
     {
-        return global::Module1.jmn();
+        return global::Module1.GetEARNewPasswordThisMessageMap();
     }
     /// <summary>
     /// The password entry window is read through the same slot rules as the dialog handles. A null
@@ -599,7 +599,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetEAROpenMessageMap(global::EAROpenWnd* window)
     {
-        return global::Module1.jnb();
+        return global::Module1.GetEAROpenThisMessageMap();
     }
     /// <summary>
     /// Reads the open-file UI through the same slot rules. A null target gives null.
@@ -701,11 +701,11 @@ internal partial class Module1
         global::Module1._atexit_m((delegate*<void>)&global::Module1.ExitHandler);
     }
     /// <summary>
-    /// The map base is passed to joi at the same address, reinterpreted as its node base.
+    /// The map base is passed to DestroyMap at the same address, reinterpreted as its node base.
     /// </summary>
     internal static unsafe void DestroyMapBase(global::MapBase* map)
     {
-        global::Module1.joi((global::MapNodeBase*)map);
+        global::Module1.DestroyMap((global::MapNodeBase*)map);
     }
     internal static unsafe global::IClearTagNativeSetter* GetHostedTagAlertNativeSetter(global::HostedTagAlertWnd* window)
     {
@@ -717,7 +717,7 @@ internal partial class Module1
     }
     internal static unsafe global::AFX_MSGMAP* GetHostedTagAlertMessageMap(global::HostedTagAlertWnd* window)
     {
-        return global::Module1.jpa();
+        return global::Module1.GetHostedTagAlertThisMessageMap();
     }
     /// <summary>
     /// Reads the tag alert UI through the same slot rules. A null target gives null.
@@ -851,12 +851,12 @@ internal partial class Module1
         return global::Module1.GetDefaultRuntimeClass();
     }
     /// <summary>
-    /// The base InteropWnd message map comes from jrt(). Each derived window above supplies its own
-    /// map.
+    /// The base InteropWnd message map comes from GetInteropWndThisMessageMap(). Each derived
+    /// window above supplies its own map.
     /// </summary>
     internal static unsafe global::AFX_MSGMAP* GetInteropWndMessageMap(global::InteropWnd* window)
     {
-        return global::Module1.jrt();
+        return global::Module1.GetInteropWndThisMessageMap();
     }
     /// <summary>
     /// Swaps the HwndSource referenced by the slot. The previous source is not disposed here; it is
@@ -897,12 +897,12 @@ internal partial class Module1
         return handle;
     }
     /// <summary>
-    /// The list base is passed to jtg at the same address, reinterpreted as its node base.
+    /// The list base is passed to DestroyList at the same address, reinterpreted as its node base.
     /// ClearListNodes uses the same call.
     /// </summary>
     internal static unsafe void ClearListBase(global::ListBase* list)
     {
-        global::Module1.jtg((global::ListNodeBase*)list);
+        global::Module1.DestroyList((global::ListNodeBase*)list);
     }
     /// <summary>
     /// The slot is reinterpreted as a BoolActionHandle, so its first 8 bytes must hold the GCHandle
@@ -943,34 +943,34 @@ internal partial class Module1
         global::Module1.FreeUIntActionHandle((global::UIntActionHandle*)slot);
     }
     /// <summary>
-    /// The set base is passed to jtb at the same address, reinterpreted as its node base.
+    /// The set base is passed to DestroySet at the same address, reinterpreted as its node base.
     /// ClearSetNodes uses the same call.
     /// </summary>
     internal static unsafe void ClearSetBase(global::SetBase* set)
     {
-        global::Module1.jtb((global::SetNodeBase*)set);
+        global::Module1.DestroySet((global::SetNodeBase*)set);
     }
     /// <summary>
     /// Same call as ClearSetBase, for callers that already hold the node base.
     /// </summary>
     internal static unsafe void ClearSetNodes(global::SetNodeBase* nodes)
     {
-        global::Module1.jtb(nodes);
+        global::Module1.DestroySet(nodes);
     }
     /// <summary>
     /// Unlike the list and set pairs, the tree base and the tree nodes go to different routines:
-    /// jtd here and jte in ClearTreeNodes.
+    /// DestroyTree here and DestroyTreeNodes in ClearTreeNodes.
     /// </summary>
     internal static unsafe void ClearTreeBase(global::Block24Slot19* tree)
     {
-        global::Module1.jtd(tree);
+        global::Module1.DestroyTree(tree);
     }
     /// <summary>
-    /// Passes the node base to jte. The tree base itself goes through ClearTreeBase instead.
+    /// Passes the node base to DestroyTreeNodes. The tree base itself goes through ClearTreeBase instead.
     /// </summary>
     internal static unsafe void ClearTreeNodes(global::TreeNodeBase* nodes)
     {
-        global::Module1.jte(nodes);
+        global::Module1.DestroyTreeNodes(nodes);
     }
     /// <summary>
     /// Returns the delegate without invoking it. A null target gives null, so callers must check
@@ -1095,7 +1095,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ClearListNodes(global::ListNodeBase* nodes)
     {
-        global::Module1.jtg(nodes);
+        global::Module1.DestroyList(nodes);
     }
     internal static unsafe global::FindResult* CreateEmptyFindResult(global::FindSource* source, void* _Where)
     {

@@ -23,11 +23,11 @@ internal unsafe partial class Module1
     internal static void kfj(std.ns* A_0, std.nt* A_1) => ReleaseFirstBlock(A_0);
     internal static void kfr(std.ob* A_0) => ReleaseFirstBlock(A_0);
     internal static void kgt(std.Block24Slot09* A_0) => ReleaseFirstBlock(A_0);
-    internal static void joi(MapNodeBase* A_0) => ReleaseFirstBlock(A_0);
-    internal static void jtg(ListNodeBase* A_0) => ReleaseFirstBlock(A_0);
-    internal static void jtb(SetNodeBase* A_0) => ReleaseFirstBlock(A_0);
-    internal static void jtd(Block24Slot19* A_0) => ReleaseFirstBlock(A_0);
-    internal static void jte(TreeNodeBase* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroyMap(MapNodeBase* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroyList(ListNodeBase* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroySet(SetNodeBase* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroyTree(Block24Slot19* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroyTreeNodes(TreeNodeBase* A_0) => ReleaseFirstBlock(A_0);
     internal static void iwz(Block24Slot11* A_0) => ReleaseFirstBlock(A_0);
     internal static void ixl(FyObject* A_0) => ReleaseFirstBlock(A_0);
     internal static void ixx(GaObject* A_0, GcBuffer* A_1) => ReleaseFirstBlock(A_0);
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
     internal static void DestroyScriptNodeVector(Block24Slot08* A_0) => ReleaseFirstBlock(A_0);
     internal static void DestroyScriptViewVector(Block24Slot15* A_0) => ReleaseFirstBlock(A_0);
     internal static void DestroyScriptViewVectorAlt(Block24Slot05* A_0) => ReleaseFirstBlock(A_0);
-    internal static void mah(Draco.unistring* A_0) => ReleaseFirstBlock(A_0);
+    internal static void DestroyUnistring(Draco.unistring* A_0) => ReleaseFirstBlock(A_0);
 
     internal static void jhu(ulong A_0) => delete((void*)A_0);
     internal static void jnq(ulong A_0) => delete((void*)A_0);
@@ -65,7 +65,7 @@ internal unsafe partial class Module1
     internal static long kfk(std.nt* A_0) => (long)AllocateNodeArray(A_0, 1);
     internal static std.ly* jya(std.mb* A_0, long A_1, ulong* A_2) => AllocateElementArray(A_0, *A_2);
 
-    internal static void mca(Draco.RefCountedObj* A_0)
+    internal static void ReleaseRefCountedObj(Draco.RefCountedObj* A_0)
     {
         if (--*(long*)A_0 == 0)
         {

@@ -24,18 +24,18 @@ internal unsafe partial class Module1
     internal static unsafe partial CRuntimeClass* GetDefaultRuntimeClass() => (CRuntimeClass*)ClassBlock();
     internal static CRuntimeClass* GetBaseRuntimeClass() => (CRuntimeClass*)ClassBlock();
 
-    internal static AFX_MSGMAP* jrt() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jje() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jjm() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jju() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jkc() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jkk() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jly() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jmn() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jnb() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jpa() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jwg() => (AFX_MSGMAP*)ClassBlock();
-    internal static AFX_MSGMAP* jex() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetInteropWndThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetCameraStillOptionsThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetCameraVideoOptionsThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetMicrophoneOptionsThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetBarCodeOptionsThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetSignatureOptionsThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetDotControlSetupThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetEARNewPasswordThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetEAROpenThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetHostedTagAlertThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetLayoutBuilderThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
+    internal static AFX_MSGMAP* GetChangeFolderThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
     internal static AFX_MSGMAP* GetUploadThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
     internal static AFX_MSGMAP* GetRefreshObjectDlgThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
     internal static AFX_MSGMAP* GetThemePickerThisMessageMap() => (AFX_MSGMAP*)ClassBlock();
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
         return *(long*)A_0;
     }
 
-    internal static void kcf(ManageLayoutsWindow* A_0, bool canInteract)
+    internal static void EnableManageLayouts(ManageLayoutsWindow* A_0, bool canInteract)
     {
         *(bool*)A_0 = canInteract;
     }
