@@ -136,8 +136,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe ulong GetDdMaxSize(DdBuffer* buffer) {
-        // This is long.MaxValue, 2^63 − 1.
-        return  9223372036854775807;
+        return  long.MaxValue;
 	}
 
 	internal static unsafe sbyte* AllocateDuBuffer(DuBuffer* allocator, ulong _Count) {

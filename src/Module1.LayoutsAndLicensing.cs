@@ -41,8 +41,7 @@ internal unsafe partial class Module1
         if (_Guard != null)
         {
             // Passed to the sized delete as the block size in bytes.
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -51,8 +50,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -61,8 +59,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -71,8 +68,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -81,8 +77,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -91,8 +86,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -101,8 +95,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -111,8 +104,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -121,8 +113,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -131,8 +122,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)a);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -709,10 +699,10 @@ internal unsafe partial class Module1
     internal static void DestroyContainerBuffer(std.nf* A_0)
     {
         // The first 8 bytes of the slot hold the buffer, and a null buffer skips kco.
-        void* @void = (void*)(*(long*)A_0);
-        if (@void != null)
+        void* buffer = (void*)(*(long*)A_0);
+        if (buffer != null)
         {
-            kco((long)@void);
+            kco((long)buffer);
         }
     }
 
@@ -882,8 +872,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -892,8 +881,7 @@ internal unsafe partial class Module1
         m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
         if (_Guard != null)
         {
-            ulong num = 16uL;
-            delete(_Guard, num);
+            delete(_Guard, 16uL);
         }
     }
 
@@ -1024,10 +1012,10 @@ internal unsafe partial class Module1
     internal static void ReleaseBuffer(std.oh* A_0)
     {
         // The first 8 bytes of the slot hold the buffer, and a null buffer skips jbl.
-        void* @void = (void*)(*(long*)A_0);
-        if (@void != null)
+        void* buffer = (void*)(*(long*)A_0);
+        if (buffer != null)
         {
-            jbl((long)@void);
+            jbl((long)buffer);
         }
     }
 

@@ -13,7 +13,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe QuickOpenWindowHandle* CopyQuickOpenWindowHandle(QuickOpenWindowHandle* a, QuickOpenWindowHandle* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         // Alloc makes a normal (strong) handle, so the target stays alive until this new handle is
@@ -82,7 +82,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe DebugWorkspaceHandleSlot* CopyDebugWorkspaceHandle(DebugWorkspaceHandleSlot* a, DebugWorkspaceHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe ulong GetByteMaxCount(Block24Slot13* a)
     {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe IScriptNode** AllocateScriptNodeArray(ScriptNodeAllocator* a, ulong _Count)
@@ -266,7 +266,7 @@ internal partial class Module1
     {
         // Each element here is 2 bytes, so the limit is 2^63 - 1: (2^63 - 1) * 2 = 2^64 - 2, which
         // still fits in a ulong.
-        if (_Count > 9223372036854775807ul)
+        if (_Count > long.MaxValue)
         {
             ThrowLengthError();
         }
@@ -306,7 +306,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe PreferencesHandleSlot* CopyPreferencesHandle(PreferencesHandleSlot* a, PreferencesHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -370,7 +370,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe SelectConnectWorkflowHandleSlot* CopySelectConnectWorkflowHandle(SelectConnectWorkflowHandleSlot* a, SelectConnectWorkflowHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -441,7 +441,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe ActionStringsHandleSlot* CopyActionStringsHandle(ActionStringsHandleSlot* a, ActionStringsHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -477,8 +477,7 @@ internal partial class Module1
         {
             // The sized delete is told 16 bytes. That size must equal the size the guard block was
             // allocated with.
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -487,8 +486,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -497,8 +495,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -507,8 +504,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -517,8 +513,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -527,8 +522,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -537,8 +531,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -547,8 +540,7 @@ internal partial class Module1
         ulong x = (ulong)( * (long*) a);
         if (x != 0ul)
         {
-            ulong sz = 16;
-            @delete((void*)x, sz);
+            @delete((void*)x, 16);
         }
     }
 
@@ -975,7 +967,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe ProgressCallbackHandleSlot* CopyProgressCallbackHandle(ProgressCallbackHandleSlot* a, ProgressCallbackHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -1007,7 +999,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe FinishCallbackHandleSlot* CopyFinishCallbackHandle(FinishCallbackHandleSlot* a, FinishCallbackHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
@@ -1088,7 +1080,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe SyncContextHandleSlot* CopySyncContextHandle(SyncContextHandleSlot* a, SyncContextHandleSlot* r)
     {
-        var h = new IntPtr((long)(* (long*) r));
+        var h = new IntPtr(* (long*) r);
         IntPtr t;
         var target = (System.Runtime.InteropServices.GCHandle)h;
         t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);

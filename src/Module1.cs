@@ -15,8 +15,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.ImportFunctions.ImportFunctions)obj;
+        return (global::WindowsUI.ImportFunctions.ImportFunctions)gc.Target;
     }
     /// <summary>
     /// Replaces the target of the handle already in the slot and does not allocate a new GCHandle.
@@ -30,7 +29,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -72,8 +71,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.CustomFunctions.CustomFunctions)obj;
+        return (global::WindowsUI.CustomFunctions.CustomFunctions)gc.Target;
     }
     /// <summary>
     /// Behaves exactly like GetCustomFunctions. Both read the target without changing or releasing
@@ -84,8 +82,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.CustomFunctions.CustomFunctions)obj;
+        return (global::WindowsUI.CustomFunctions.CustomFunctions)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -93,7 +90,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -142,7 +139,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::System.UInt64 GetMaxNodeCount(global::JdObject* self)
     {
-        return (global::System.UInt64)2305843009213693951;
+        return 2305843009213693951;
     }
     internal static unsafe global::ICustomFunctionNode** AllocateNodes(global::NodeAllocator* allocator, global::System.UInt64 _Count)
     {
@@ -150,7 +147,7 @@ internal partial class Module1
         // * 8 = 18446744073709551608, which is just below UInt64.MaxValue, so the multiplication
         // below cannot wrap to a small size. Any larger count goes to ThrowLengthError() before a size is
         // computed.
-        if (_Count > (global::System.UInt64)2305843009213693951)
+        if (_Count > 2305843009213693951)
             global::Module1.ThrowLengthError();
         // Each element is an 8-byte pointer. For example, 3 nodes take 24 bytes and 512 nodes take
         // exactly 4096 bytes.
@@ -160,7 +157,7 @@ internal partial class Module1
         // for an empty range. The split depends on byte size, not count: sizes of 4096 bytes and
         // up go to AllocateManuallyVectorAligned, and smaller ones go to @new.
         if (_Size == 0)
-            _Ptr = (void*)0;
+            _Ptr = null;
         else if (_Size >= 4096)
             _Ptr = global::Module1.AllocateManuallyVectorAligned(_Size);
         else
@@ -169,23 +166,23 @@ internal partial class Module1
     }
     internal static unsafe global::IDeviceOptionsNativeModelWrapper* GetCameraStillOptionsNativeWrapper(global::CameraStillOptionsInteropWnd* window)
     {
-        return (global::IDeviceOptionsNativeModelWrapper*)0;
+        return null;
     }
     internal static unsafe global::IDeviceOptionsNativeModelWrapper* GetCameraVideoOptionsNativeWrapper(global::CameraVideoOptionsInteropWnd* window)
     {
-        return (global::IDeviceOptionsNativeModelWrapper*)0;
+        return null;
     }
     internal static unsafe global::IDeviceOptionsNativeModelWrapper* GetMicrophoneOptionsNativeWrapper(global::MicrophoneOptionsInteropWnd* window)
     {
-        return (global::IDeviceOptionsNativeModelWrapper*)0;
+        return null;
     }
     internal static unsafe global::IDeviceOptionsNativeModelWrapper* GetBarCodeOptionsNativeWrapper(global::BarCodeOptionsInteropWnd* window)
     {
-        return (global::IDeviceOptionsNativeModelWrapper*)0;
+        return null;
     }
     internal static unsafe global::IDeviceOptionsNativeModelWrapper* GetSignatureOptionsNativeWrapper(global::SignatureOptionsInteropWnd* window)
     {
-        return (global::IDeviceOptionsNativeModelWrapper*)0;
+        return null;
     }
     /// <summary>
     /// Every interop window type here takes its runtime class from GetBaseRuntimeClass(). Only the message maps
@@ -236,8 +233,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFSignatureOptionsDialog)obj;
+        return (global::WindowsUI.WPFSignatureOptionsDialog)gc.Target;
     }
     /// <summary>
     /// Same as GetWPFSignatureOptionsDialog, with the same null and type rules.
@@ -247,8 +243,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFSignatureOptionsDialog)obj;
+        return (global::WindowsUI.WPFSignatureOptionsDialog)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -256,7 +251,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -278,9 +273,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFSignatureOptionsDialogHandle* AllocWPFSignatureOptionsHandle(global::WPFSignatureOptionsDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -289,16 +282,14 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFBarCodeOptionsDialog)obj;
+        return (global::WindowsUI.WPFBarCodeOptionsDialog)gc.Target;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFBarCodeOptionsDialog GetWPFBarCodeOptionsDialogValue(global::WPFBarCodeOptionsDialogHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFBarCodeOptionsDialog)obj;
+        return (global::WindowsUI.WPFBarCodeOptionsDialog)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -306,7 +297,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -322,9 +313,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFBarCodeOptionsDialogHandle* AllocWPFBarCodeOptionsHandle(global::WPFBarCodeOptionsDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -333,16 +322,14 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFMicrophoneOptionsDialog)obj;
+        return (global::WindowsUI.WPFMicrophoneOptionsDialog)gc.Target;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFMicrophoneOptionsDialog GetWPFMicrophoneOptionsDialogValue(global::WPFMicrophoneOptionsDialogHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFMicrophoneOptionsDialog)obj;
+        return (global::WindowsUI.WPFMicrophoneOptionsDialog)gc.Target;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
@@ -350,7 +337,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Security.SecurityCriticalAttribute()]
@@ -366,9 +353,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFMicrophoneOptionsDialogHandle* AllocWPFMicrophoneOptionsHandle(global::WPFMicrophoneOptionsDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -377,16 +362,14 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFCameraVideoOptionsDialog)obj;
+        return (global::WindowsUI.WPFCameraVideoOptionsDialog)gc.Target;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFCameraVideoOptionsDialog GetWPFCameraVideoOptionsDialogValue(global::WPFCameraVideoOptionsDialogHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFCameraVideoOptionsDialog)obj;
+        return (global::WindowsUI.WPFCameraVideoOptionsDialog)gc.Target;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
@@ -394,7 +377,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Security.SecurityCriticalAttribute()]
@@ -410,9 +393,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFCameraVideoOptionsDialogHandle* AllocWPFCameraVideoOptionsHandle(global::WPFCameraVideoOptionsDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -421,16 +402,14 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFCameraStillOptionsDialog)obj;
+        return (global::WindowsUI.WPFCameraStillOptionsDialog)gc.Target;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFCameraStillOptionsDialog GetWPFCameraStillOptionsDialogValue(global::WPFCameraStillOptionsDialogHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFCameraStillOptionsDialog)obj;
+        return (global::WindowsUI.WPFCameraStillOptionsDialog)gc.Target;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
@@ -438,7 +417,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     [global::System.Security.SecurityCriticalAttribute()]
@@ -454,15 +433,13 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFCameraStillOptionsDialogHandle* AllocWPFCameraStillOptionsHandle(global::WPFCameraStillOptionsDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
     internal static unsafe global::IDotControlSetupNativeModelWrapper* GetDotControlSetupNativeWrapper(global::DotControlSetupInteropWnd* window)
     {
-        return (global::IDotControlSetupNativeModelWrapper*)0;
+        return null;
     }
     /// <summary>
     /// Shares the GetBaseRuntimeClass() runtime class with the other interop windows.
@@ -486,16 +463,14 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFDotControlSetupDialog)obj;
+        return (global::WindowsUI.WPFDotControlSetupDialog)gc.Target;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WindowsUI.WPFDotControlSetupDialog GetWPFDotControlSetupDialogValue(global::WPFDotControlSetupDialogHandle* handle)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.WPFDotControlSetupDialog)obj;
+        return (global::WindowsUI.WPFDotControlSetupDialog)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -503,7 +478,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -525,15 +500,13 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::WPFDotControlSetupDialogHandle* AllocWPFDotControlSetupHandle(global::WPFDotControlSetupDialogHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
     internal static unsafe global::IEARNewPasswordNativeModel* GetEARNewPasswordNativeModel(global::EARNewPasswordWnd* window)
     {
-        return (global::IEARNewPasswordNativeModel*)0;
+        return null;
     }
     internal static unsafe global::CRuntimeClass* GetEARNewPasswordRuntimeClass()
     {
@@ -552,8 +525,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.EARNewPasswordUI)obj;
+        return (global::WindowsUI.EARNewPasswordUI)gc.Target;
     }
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.Security.SecurityCriticalAttribute()]
@@ -561,7 +533,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -583,15 +555,13 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::EARNewPasswordUIHandle* AllocEARNewPasswordUIHandle(global::EARNewPasswordUIHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
     internal static unsafe global::IEAROpenNativeModel* GetEAROpenNativeModel(global::EAROpenWnd* window)
     {
-        return (global::IEAROpenNativeModel*)0;
+        return null;
     }
     internal static unsafe global::CRuntimeClass* GetEAROpenRuntimeClass()
     {
@@ -609,8 +579,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.EAROpenUI)obj;
+        return (global::WindowsUI.EAROpenUI)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -618,7 +587,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -640,9 +609,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::EAROpenUIHandle* AllocEAROpenUIHandle(global::EAROpenUIHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -670,14 +637,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::System.UInt64 GetMaxItemCount(global::Block24Slot03* slot)
     {
-        return (global::System.UInt64)256204778801521550;
+        return 256204778801521550;
     }
     internal static unsafe global::IFieldPickerMixedModel.ControlStyleMenuItem* AllocateControlStyleMenuItems(global::ItemAllocator* allocator, global::System.UInt64 _Count)
     {
         // This is the same guard for 72-byte items. 256204778801521550 * 72 = 18446744073709551600
         // still fits in 64 bits, and one more item would wrap. If the item size changes, this
         // number, the multiplier below and GetMaxItemCount must change together.
-        if (_Count > (global::System.UInt64)256204778801521550)
+        if (_Count > 256204778801521550)
             global::Module1.ThrowLengthError();
         // Each ControlStyleMenuItem takes 72 bytes. For example, 3 items take 216 bytes and go to
         // @new. 57 items take 4104 bytes, which crosses the 4096 threshold, so they go to AllocateManuallyVectorAligned.
@@ -686,7 +653,7 @@ internal partial class Module1
         // Same rule as AllocateNodes. A zero count gives null, and the 4096-byte threshold applies
         // to the total size after multiplying by 72.
         if (_Size == 0)
-            _Ptr = (void*)0;
+            _Ptr = null;
         else if (_Size >= 4096)
             _Ptr = global::Module1.AllocateManuallyVectorAligned(_Size);
         else
@@ -709,7 +676,7 @@ internal partial class Module1
     }
     internal static unsafe global::IClearTagNativeSetter* GetHostedTagAlertNativeSetter(global::HostedTagAlertWnd* window)
     {
-        return (global::IClearTagNativeSetter*)0;
+        return null;
     }
     internal static unsafe global::CRuntimeClass* GetHostedTagAlertRuntimeClass()
     {
@@ -727,8 +694,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.HostedTagAlertUI)obj;
+        return (global::WindowsUI.HostedTagAlertUI)gc.Target;
     }
     [global::System.Security.SecurityCriticalAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -736,7 +702,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -758,9 +724,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::HostedTagAlertUIHandle* AllocHostedTagAlertUIHandle(global::HostedTagAlertUIHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -773,8 +737,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::System.Windows.Interop.WindowInteropHelper)obj;
+        return (global::System.Windows.Interop.WindowInteropHelper)gc.Target;
     }
     /// <summary>
     /// Replaces the helper in an existing handle and allocates nothing, so the slot must already
@@ -786,7 +749,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -798,8 +761,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::WindowsUI.FMWindow)obj;
+        return (global::WindowsUI.FMWindow)gc.Target;
     }
     /// <summary>
     /// appKeyGetter is static, so this call affects every FMWindow. Each call replaces the object
@@ -820,8 +782,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::System.Windows.Window)obj;
+        return (global::System.Windows.Window)gc.Target;
     }
     /// <summary>
     /// Message hook. Only message 135 is consumed: handled is set and 135 is returned as the
@@ -830,18 +791,13 @@ internal partial class Module1
     /// </summary>
     internal static global::System.IntPtr HandleDialogCodeMessage(global::System.IntPtr hwnd, int msg, global::System.IntPtr wParam, global::System.IntPtr lParam, ref bool handled)
     {
-        global::System.IntPtr gp;
         // Removing this branch would let message 135 reach default processing with a zero result.
-        if ((msg == 135))
+        if (msg == 135)
         {
             handled = true;
-            {
-                global::System.IntPtr gp2 = new global::System.IntPtr(135);
-                return gp2;
-            }
+            return new global::System.IntPtr(135);
         }
-        gp = new global::System.IntPtr(0);
-        return gp;
+        return global::System.IntPtr.Zero;
     }
     /// <summary>
     /// The base InteropWnd gets its runtime class from GetDefaultRuntimeClass instead of GetBaseRuntimeClass().
@@ -868,7 +824,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        gc.Target = (object)value;
+        gc.Target = value;
         return handle;
     }
     /// <summary>
@@ -890,9 +846,7 @@ internal partial class Module1
     [global::System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe global::HwndSourceHandle* AllocHwndSourceHandle(global::HwndSourceHandle* handle)
     {
-        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(
-            (object)null
-        );
+        global::System.IntPtr gp = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(global::System.Int64*)handle = (global::System.Int64)gp.ToPointer();
         return handle;
     }
@@ -981,8 +935,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::System.Action<uint>)obj;
+        return (global::System.Action<uint>)gc.Target;
     }
     /// <summary>
     /// Frees the delegate's GCHandle and zeroes the slot. Delegates reached through other copied
@@ -1021,8 +974,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::System.Action)obj;
+        return (global::System.Action)gc.Target;
     }
     /// <summary>
     /// Same free-then-zero order as the other Free methods.
@@ -1060,8 +1012,7 @@ internal partial class Module1
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)handle);
         global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-        object obj = gc.Target;
-        return (global::System.Action<bool>)obj;
+        return (global::System.Action<bool>)gc.Target;
     }
     /// <summary>
     /// Same free-then-zero order as the other Free methods.
@@ -1099,22 +1050,22 @@ internal partial class Module1
     }
     internal static unsafe global::FindResult* CreateEmptyFindResult(global::FindSource* source, void* _Where)
     {
-        return (global::FindResult*)0;
+        return null;
     }
     internal static unsafe global::StdIterator* CreateEmptyLowerBoundResult(global::LowerBoundSource* source, void* _Where)
     {
-        return (global::StdIterator*)0;
+        return null;
     }
     internal static unsafe global::StdIterator* CreateEmptyUpperBoundResult(global::UpperBoundSource* source, void* _Where)
     {
-        return (global::StdIterator*)0;
+        return null;
     }
     internal static unsafe global::StdIterator* CreateEmptyEqualRangeResult(global::EqualRangeSource* source, void* _Where)
     {
-        return (global::StdIterator*)0;
+        return null;
     }
     internal static unsafe global::StdIterator* CreateEmptyInsertHintResult(global::InsertHintSource* source, void* _Where)
     {
-        return (global::StdIterator*)0;
+        return null;
     }
 }
