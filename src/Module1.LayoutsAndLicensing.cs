@@ -33,11 +33,11 @@ internal unsafe partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern void* @new(ulong p0);
 
-    internal static void ReleaseGuardBuffer(std.ay.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.ay.__l2._Guard_type* guard)
     {
         // The first 8 bytes of the guard slot hold the guard pointer. A null pointer skips the
         // delete entirely.
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             // Passed to the sized delete as the block size in bytes.
@@ -45,81 +45,81 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.bg.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.bg.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.au.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.au.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.am.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.am.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.aw.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.aw.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.ax.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.ax.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.an.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.an.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.av.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.av.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.bh.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.bh.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.az.__l2._Guard_type* a)
+    internal static void ReleaseGuardBuffer(std.az.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)a);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
@@ -127,74 +127,74 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LaunchCenterUI GetLaunchCenterUI(LaunchCenterUIHandle* A_0)
+    internal static WindowsUI.LaunchCenterUI GetLaunchCenterUI(LaunchCenterUIHandle* slot)
     {
         // The slot holds a GCHandle as a 64-bit integer. A handle with a null target yields null
         // here, while a zeroed slot makes the cast throw.
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LaunchCenterUI)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LaunchCenterUI)gcHandle.Target;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LaunchCenterUI ReadLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
+    internal static WindowsUI.LaunchCenterUI ReadLaunchCenterUIHandle(LaunchCenterUIHandle* slot)
     {
         // Same as GetLaunchCenterUI; neither reads change or free the handle.
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LaunchCenterUI)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LaunchCenterUI)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static LaunchCenterUIHandle* SetLaunchCenterUI(LaunchCenterUIHandle* A_0, WindowsUI.LaunchCenterUI t)
+    internal static LaunchCenterUIHandle* SetLaunchCenterUI(LaunchCenterUIHandle* slot, WindowsUI.LaunchCenterUI value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
         // Replaces the target inside the existing handle rather than allocating a new one. The
-        // slot value and any copy of it keep the same handle and now reach t.
-        gCHandle.Target = t;
+        // slot value and any copy of it keep the same handle and now reach value.
+        gcHandle.Target = value;
         // Returns the slot it was given, so calls can be chained the way a C++ assignment is.
-        return A_0;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
+    internal static void FreeLaunchCenterUIHandle(LaunchCenterUIHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
         // The slot is zeroed after the free. Casting a zero IntPtr to GCHandle throws
         // InvalidOperationException, so a later Get, Set or Free on this slot fails at once
         // instead of using a released handle.
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static LaunchCenterUIHandle* AssignLaunchCenterUIHandle(LaunchCenterUIHandle* A_0, LaunchCenterUIHandle* A_1)
+    internal static LaunchCenterUIHandle* AssignLaunchCenterUIHandle(LaunchCenterUIHandle* slot, LaunchCenterUIHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
         // A fresh handle to the same object is allocated instead of copying the handle value. Each
         // slot then owns its own handle, and freeing one leaves the other valid.
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static LaunchCenterUIHandle* InitEmptyLaunchCenterUIHandle(LaunchCenterUIHandle* A_0)
+    internal static LaunchCenterUIHandle* InitEmptyLaunchCenterUIHandle(LaunchCenterUIHandle* slot)
     {
         // A handle with a null target lets Get return null and Set fill it later, without the slot
         // ever being zero.
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        *(long*)slot = (long)ptr.ToPointer();
+        return slot;
     }
 
-    internal static ILayoutBuilderNativeModel* GetNullLayoutBuilderNativeModel(LayoutBuilderWnd* A_0)
+    internal static ILayoutBuilderNativeModel* GetNullLayoutBuilderNativeModel(LayoutBuilderWnd* window)
     {
         // Always returns null, whatever window is passed; callers must cope with no native model.
         return null;
@@ -205,76 +205,76 @@ internal unsafe partial class Module1
         return GetBaseRuntimeClass();
     }
 
-    internal static AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* A_0)
+    internal static AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* window)
     {
         return GetLayoutBuilderThisMessageMap();
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LayoutBuilderUI GetLayoutBuilderUI(LayoutBuilderUIHandle* A_0)
+    internal static WindowsUI.LayoutBuilderUI GetLayoutBuilderUI(LayoutBuilderUIHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LayoutBuilderUI)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LayoutBuilderUI)gcHandle.Target;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static LayoutBuilderUIHandle* SetLayoutBuilderUI(LayoutBuilderUIHandle* A_0, WindowsUI.LayoutBuilderUI t)
+    internal static LayoutBuilderUIHandle* SetLayoutBuilderUI(LayoutBuilderUIHandle* slot, WindowsUI.LayoutBuilderUI value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLayoutBuilderUIHandle(LayoutBuilderUIHandle* A_0)
+    internal static void FreeLayoutBuilderUIHandle(LayoutBuilderUIHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static LayoutBuilderUIHandle* InitEmptyLayoutBuilderUIHandle(LayoutBuilderUIHandle* A_0)
+    internal static LayoutBuilderUIHandle* InitEmptyLayoutBuilderUIHandle(LayoutBuilderUIHandle* slot)
     {
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        *(long*)slot = (long)ptr.ToPointer();
+        return slot;
     }
 
-    internal static void DestroyContainer(std.lr* A_0)
+    internal static void DestroyContainer(std.lr* container)
     {
         // Reuses the element-range teardown, so both container views must start with the same
         // layout.
-        DestroyElementRange((std.lx*)A_0);
+        DestroyElementRange((std.lx*)container);
     }
 
-    internal static void DestroyContainer(std.Block24Slot02* A_0)
+    internal static void DestroyContainer(std.Block24Slot02* container)
     {
-        jwy(A_0);
+        jwy(container);
     }
 
-    internal static void DestroyContainer(std.lp* A_0)
+    internal static void DestroyContainer(std.lp* container)
     {
-        jwz((std.lu*)A_0);
+        jwz((std.lu*)container);
     }
 
-    internal static void DestroyElementRange(std.lx* A_0)
+    internal static void DestroyElementRange(std.lx* container)
     {
-        jxf((std.lz*)A_0, (std.mb*)A_0);
+        jxf((std.lz*)container, (std.mb*)container);
     }
 
-    internal static void AllocateElementsInto(std.lx* A_0)
+    internal static void AllocateElementsInto(std.lx* container)
     {
-        *(long*)A_0 = jxg((std.mb*)A_0);
+        *(long*)container = jxg((std.mb*)container);
     }
 
-    internal static std.ly* AllocateElementArray(std.mb* A_0, ulong _Count)
+    internal static std.ly* AllocateElementArray(std.mb* allocator, ulong _Count)
     {
         // The limit is the largest count whose byte size still fits in a ulong: 461168601842738790
         // × 40 = 18446744073709551600, just under 2^64, so the multiply below cannot wrap for any
@@ -304,416 +304,416 @@ internal unsafe partial class Module1
         return (std.ly*)result;
     }
 
-    internal static void DestroyRange(std.mg* A_0)
+    internal static void DestroyRange(std.mg* container)
     {
-        jxp((std.mh*)A_0);
+        jxp((std.mh*)container);
     }
 
-    internal static void DestroyRange(std.mi* A_0)
+    internal static void DestroyRange(std.mi* container)
     {
-        jxp((std.mh*)A_0);
+        jxp((std.mh*)container);
     }
 
-    internal static ulong MaxElementCount(std.lx* A_0)
+    internal static ulong MaxElementCount(std.lx* container)
     {
         // Must stay equal to the limit checked in AllocateElementArray, or a count reported as
         // allowed could overflow the 40-byte size multiply there.
         return 461168601842738790uL;
     }
 
-    internal static std.ly* InsertElementsFromRange(std.lx* A_0, ulong* A_1)
+    internal static std.ly* InsertElementsFromRange(std.lx* container, ulong* count)
     {
         // The first field of the container is passed on as a plain number along with the container
         // itself.
-        long num = *(long*)A_0;
-        return jya((std.mb*)A_0, num, A_1);
+        long num = *(long*)container;
+        return jya((std.mb*)container, num, count);
     }
 
     /// <summary>
     /// Placement delete frees nothing, because placement new takes no memory of its own.
     /// </summary>
-    internal static void delete(void* A_0, void* A_1, m.__clr_placement_new_t A_2)
+    internal static void delete(void* memory, void* place, m.__clr_placement_new_t tag)
     {
     }
 
-    internal static long GetInteropWindowHandle(LicenseEntryUpgradeInteropWindow* A_0)
+    internal static long GetInteropWindowHandle(LicenseEntryUpgradeInteropWindow* window)
     {
-        return GetInteropWindowId((InteropWindow*)A_0);
-    }
-
-    [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow GetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0)
-    {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow)gCHandle.Target;
+        return GetInteropWindowId((InteropWindow*)window);
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow ReadLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow GetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow)gcHandle.Target;
+    }
+
+    [SecuritySafeCritical]
+    internal static WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow ReadLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* slot)
+    {
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static LicenseEntryUpgradeWindowHandle* SetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow t)
+    internal static LicenseEntryUpgradeWindowHandle* SetLicenseEntryUpgradeWindow(LicenseEntryUpgradeWindowHandle* slot, WindowsUI.LicenseStatus.LicenseEntryUpgradeWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* A_0)
+    internal static void FreeLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static LicenseEntryUpgradeWindowHandle* AssignLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* A_0, LicenseEntryUpgradeWindowHandle* A_1)
+    internal static LicenseEntryUpgradeWindowHandle* AssignLicenseEntryUpgradeWindowHandle(LicenseEntryUpgradeWindowHandle* slot, LicenseEntryUpgradeWindowHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
-    internal static void DestroyContainer(std.Block16Slot24* A_0)
+    internal static void DestroyContainer(std.Block16Slot24* container)
     {
-        jyv((std.mn*)A_0);
+        jyv((std.mn*)container);
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseAgreement.LicenseAgreementWindow GetLicenseAgreementWindow(LicenseAgreementWindowHandle* A_0)
+    internal static WindowsUI.LicenseAgreement.LicenseAgreementWindow GetLicenseAgreementWindow(LicenseAgreementWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LicenseAgreement.LicenseAgreementWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LicenseAgreement.LicenseAgreementWindow)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static LicenseAgreementWindowHandle* SetLicenseAgreementWindow(LicenseAgreementWindowHandle* A_0, WindowsUI.LicenseAgreement.LicenseAgreementWindow t)
+    internal static LicenseAgreementWindowHandle* SetLicenseAgreementWindow(LicenseAgreementWindowHandle* slot, WindowsUI.LicenseAgreement.LicenseAgreementWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* A_0)
+    internal static void FreeLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static LicenseAgreementWindowHandle* AssignLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* A_0, LicenseAgreementWindowHandle* A_1)
+    internal static LicenseAgreementWindowHandle* AssignLicenseAgreementWindowHandle(LicenseAgreementWindowHandle* slot, LicenseAgreementWindowHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseEntryWindow GetLicenseEntryWindow(LicenseEntryWindowHandle* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseEntryWindow GetLicenseEntryWindow(LicenseEntryWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LicenseStatus.LicenseEntryWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LicenseStatus.LicenseEntryWindow)gcHandle.Target;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static LicenseEntryWindowHandle* SetLicenseEntryWindow(LicenseEntryWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseEntryWindow t)
+    internal static LicenseEntryWindowHandle* SetLicenseEntryWindow(LicenseEntryWindowHandle* slot, WindowsUI.LicenseStatus.LicenseEntryWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void FreeLicenseEntryWindowHandle(LicenseEntryWindowHandle* A_0)
+    internal static void FreeLicenseEntryWindowHandle(LicenseEntryWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static LicenseEntryWindowHandle* AssignLicenseEntryWindowHandle(LicenseEntryWindowHandle* A_0, LicenseEntryWindowHandle* A_1)
+    internal static LicenseEntryWindowHandle* AssignLicenseEntryWindowHandle(LicenseEntryWindowHandle* slot, LicenseEntryWindowHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.LicenseStatus.LicenseStatusWindow GetLicenseStatusWindow(LicenseStatusWindowHandle* A_0)
+    internal static WindowsUI.LicenseStatus.LicenseStatusWindow GetLicenseStatusWindow(LicenseStatusWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.LicenseStatus.LicenseStatusWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.LicenseStatus.LicenseStatusWindow)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static LicenseStatusWindowHandle* SetLicenseStatusWindow(LicenseStatusWindowHandle* A_0, WindowsUI.LicenseStatus.LicenseStatusWindow t)
+    internal static LicenseStatusWindowHandle* SetLicenseStatusWindow(LicenseStatusWindowHandle* slot, WindowsUI.LicenseStatus.LicenseStatusWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLicenseStatusWindowHandle(LicenseStatusWindowHandle* A_0)
+    internal static void FreeLicenseStatusWindowHandle(LicenseStatusWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static LicenseStatusWindowHandle* AssignLicenseStatusWindowHandle(LicenseStatusWindowHandle* A_0, LicenseStatusWindowHandle* A_1)
+    internal static LicenseStatusWindowHandle* AssignLicenseStatusWindowHandle(LicenseStatusWindowHandle* slot, LicenseStatusWindowHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
     [SecuritySafeCritical]
-    internal static LayoutObjectTreeManagedModel GetLayoutObjectTreeManagedModel(LayoutObjectTreeHandle* A_0)
+    internal static LayoutObjectTreeManagedModel GetLayoutObjectTreeManagedModel(LayoutObjectTreeHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (LayoutObjectTreeManagedModel)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (LayoutObjectTreeManagedModel)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeLayoutObjectTreeHandle(LayoutObjectTreeHandle* A_0)
+    internal static void FreeLayoutObjectTreeHandle(LayoutObjectTreeHandle* slot)
     {
         // Zeroing the slot after Free makes any later use of it throw on the cast instead of
         // reaching a released handle.
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SecuritySafeCritical]
-    internal static AddonComponentsManagedModel GetAddonComponentsManagedModel(AddonComponentsHandle* A_0)
+    internal static AddonComponentsManagedModel GetAddonComponentsManagedModel(AddonComponentsHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (AddonComponentsManagedModel)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (AddonComponentsManagedModel)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeAddonComponentsHandle(AddonComponentsHandle* A_0)
+    internal static void FreeAddonComponentsHandle(AddonComponentsHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SecuritySafeCritical]
-    internal static FieldPickerManagedModel GetFieldPickerManagedModel(FieldPickerHandle* A_0)
+    internal static FieldPickerManagedModel GetFieldPickerManagedModel(FieldPickerHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (FieldPickerManagedModel)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (FieldPickerManagedModel)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeFieldPickerHandle(FieldPickerHandle* A_0)
+    internal static void FreeFieldPickerHandle(FieldPickerHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
-    internal static void DestroyContainer(std.mt* A_0)
+    internal static void DestroyContainer(std.mt* container)
     {
-        kbt((std.mz*)A_0);
+        kbt((std.mz*)container);
     }
 
-    internal static void DestroyContainer(std.ms* A_0)
+    internal static void DestroyContainer(std.ms* container)
     {
-        kbu((std.na*)A_0);
-    }
-
-    [SecuritySafeCritical]
-    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow GetObjectsPaneWindow(ObjectsPaneWindowHandle* A_0)
-    {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.DocumentWorkspace.ObjectsPaneWindow)gCHandle.Target;
+        kbu((std.na*)container);
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow ReadObjectsPaneWindow(ObjectsPaneWindowHandle* A_0)
+    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow GetObjectsPaneWindow(ObjectsPaneWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.DocumentWorkspace.ObjectsPaneWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.DocumentWorkspace.ObjectsPaneWindow)gcHandle.Target;
+    }
+
+    [SecuritySafeCritical]
+    internal static WindowsUI.DocumentWorkspace.ObjectsPaneWindow ReadObjectsPaneWindow(ObjectsPaneWindowHandle* slot)
+    {
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.DocumentWorkspace.ObjectsPaneWindow)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ObjectsPaneWindowHandle* SetObjectsPaneWindow(ObjectsPaneWindowHandle* A_0, WindowsUI.DocumentWorkspace.ObjectsPaneWindow t)
+    internal static ObjectsPaneWindowHandle* SetObjectsPaneWindow(ObjectsPaneWindowHandle* slot, WindowsUI.DocumentWorkspace.ObjectsPaneWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeObjectsPaneWindowHandle(ObjectsPaneWindowHandle* A_0)
+    internal static void FreeObjectsPaneWindowHandle(ObjectsPaneWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static ObjectsPaneWindowHandle* AssignObjectsPaneWindowHandle(ObjectsPaneWindowHandle* A_0, ObjectsPaneWindowHandle* A_1)
+    internal static ObjectsPaneWindowHandle* AssignObjectsPaneWindowHandle(ObjectsPaneWindowHandle* slot, ObjectsPaneWindowHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
-    internal static void DispatchWindowUpdate(ManageLayoutsWindow* A_0, int updateKind, [MarshalAs(UnmanagedType.U1)] bool canInteract)
+    internal static void DispatchWindowUpdate(ManageLayoutsWindow* window, int updateKind, [MarshalAs(UnmanagedType.U1)] bool canInteract)
     {
         // Only update kind 11 reaches EnableManageLayouts; every other kind is ignored, whatever
         // canInteract says.
         if (updateKind == 11)
         {
-            EnableManageLayouts(A_0, canInteract);
+            EnableManageLayouts(window, canInteract);
         }
     }
 
-    internal static void DestroyContainer(std.nc* A_0)
+    internal static void DestroyContainer(std.nc* container)
     {
-        kco(A_0);
+        kco(container);
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ManageLayouts.ManageLayouts GetManageLayouts(ManageLayoutsHandle* A_0)
+    internal static WindowsUI.ManageLayouts.ManageLayouts GetManageLayouts(ManageLayoutsHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.ManageLayouts.ManageLayouts)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.ManageLayouts.ManageLayouts)gcHandle.Target;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ManageLayouts.ManageLayouts ReadManageLayouts(ManageLayoutsHandle* A_0)
+    internal static WindowsUI.ManageLayouts.ManageLayouts ReadManageLayouts(ManageLayoutsHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.ManageLayouts.ManageLayouts)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.ManageLayouts.ManageLayouts)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ManageLayoutsHandle* SetManageLayouts(ManageLayoutsHandle* A_0, WindowsUI.ManageLayouts.ManageLayouts t)
+    internal static ManageLayoutsHandle* SetManageLayouts(ManageLayoutsHandle* slot, WindowsUI.ManageLayouts.ManageLayouts value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeManageLayoutsHandle(ManageLayoutsHandle* A_0)
+    internal static void FreeManageLayoutsHandle(ManageLayoutsHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static ManageLayoutsHandle* AssignManageLayoutsHandle(ManageLayoutsHandle* A_0, ManageLayoutsHandle* A_1)
+    internal static ManageLayoutsHandle* AssignManageLayoutsHandle(ManageLayoutsHandle* slot, ManageLayoutsHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static ManageLayoutsHandle* InitEmptyManageLayoutsHandle(ManageLayoutsHandle* A_0)
+    internal static ManageLayoutsHandle* InitEmptyManageLayoutsHandle(ManageLayoutsHandle* slot)
     {
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        *(long*)slot = (long)ptr.ToPointer();
+        return slot;
     }
 
     /// <summary>
     /// The elements are raw pointers, so destroying them runs nothing. The nodes they point to are
     /// not released here.
     /// </summary>
-    internal static void DestroyNodeRange(ILayoutNode** _First, ILayoutNode** _Last, std.ne* A_2)
+    internal static void DestroyNodeRange(ILayoutNode** _First, ILayoutNode** _Last, std.ne* _Al)
     {
     }
 
-    internal static void DestroyContainerBuffer(std.nf* A_0)
+    internal static void DestroyContainerBuffer(std.nf* container)
     {
         // The first 8 bytes of the slot hold the buffer, and a null buffer skips kco.
-        void* buffer = (void*)(*(long*)A_0);
+        void* buffer = (void*)(*(long*)container);
         if (buffer != null)
         {
             kco((long)buffer);
         }
     }
 
-    internal static ulong MaxLayoutNodeCount(std.nc* A_0)
+    internal static ulong MaxLayoutNodeCount(std.nc* container)
     {
         // Must stay equal to the limit checked in AllocateLayoutNodes, for the same reason with
         // 8-byte slots.
         return 2305843009213693951uL;
     }
 
-    internal static ILayoutNode** AllocateLayoutNodes(std.ne* A_0, ulong _Count)
+    internal static ILayoutNode** AllocateLayoutNodes(std.ne* allocator, ulong _Count)
     {
         // Same bound for 8-byte slots: 2305843009213693951 is 2^61 − 1, and times 8 it gives
         // 18446744073709551608, the last multiple of 8 below 2^64.
@@ -741,16 +741,16 @@ internal unsafe partial class Module1
         return (ILayoutNode**)result;
     }
 
-    internal static NETFramework* PassThroughNetFramework(NETFramework* A_0, NETFramework* A_1)
+    internal static NETFramework* PassThroughNetFramework(NETFramework* destination, NETFramework* source)
     {
-        // Returns the destination unchanged. A_1 is never read, so nothing is copied here.
-        return A_0;
+        // Returns the destination unchanged. source is never read, so nothing is copied here.
+        return destination;
     }
 
-    internal static NETFramework* PassThroughNetFrameworkCopy(NETFramework* A_0, NETFramework* A_1)
+    internal static NETFramework* PassThroughNetFrameworkCopy(NETFramework* destination, NETFramework* source)
     {
-        // Same as PassThroughNetFramework: A_1 is never read.
-        return A_0;
+        // Same as PassThroughNetFramework: source is never read.
+        return destination;
     }
 
     internal static void InitializeGlobalHandlers()
@@ -813,96 +813,96 @@ internal unsafe partial class Module1
         ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
     }
 
-    internal static void DestroyContainer(std.lm* A_0)
+    internal static void DestroyContainer(std.lm* container)
     {
-        kef((std.kx*)A_0);
+        kef((std.kx*)container);
     }
 
-    internal static void ReleaseIntActionSlot(IntActionSlot* A_0)
+    internal static void ReleaseIntActionSlot(IntActionSlot* slot)
     {
         // IntActionSlot and IntActionHandle are read the same way, as a 64-bit handle in the first 8 bytes, so the cast
         // frees the same slot and zeroes it.
-        FreeIntActionHandle((IntActionHandle*)A_0);
+        FreeIntActionHandle((IntActionHandle*)slot);
     }
 
     [SecuritySafeCritical]
-    internal static Action<int> GetIntActionDelegate(IntActionHandle* A_0)
+    internal static Action<int> GetIntActionDelegate(IntActionHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (Action<int>)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (Action<int>)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeIntActionHandle(IntActionHandle* A_0)
+    internal static void FreeIntActionHandle(IntActionHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static IntActionHandle* AssignIntActionHandle(IntActionHandle* A_0, IntActionHandle* A_1)
+    internal static IntActionHandle* AssignIntActionHandle(IntActionHandle* slot, IntActionHandle* source)
     {
         // A new handle is allocated for the same delegate, so each slot can be freed on its own.
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
-    internal static void DestroyContainer(std.kx* A_0)
+    internal static void DestroyContainer(std.kx* container)
     {
-        kef(A_0);
+        kef(container);
     }
 
     /// <summary>
     /// Always returns null; neither argument is read.
     /// </summary>
-    internal static std.ld* GetNullNodeLocation(std.no* A_0, void* A_1)
+    internal static std.ld* GetNullNodeLocation(std.no* source, void* _Where)
     {
         return null;
     }
 
-    internal static void ReleaseGuardBuffer(std.bk.__l2._Guard_type* A_0)
+    internal static void ReleaseGuardBuffer(std.bk.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void ReleaseGuardBuffer(std.bl.__l2._Guard_type* A_0)
+    internal static void ReleaseGuardBuffer(std.bl.__l2._Guard_type* guard)
     {
-        m._Guard* _Guard = (m._Guard*)(*(long*)A_0);
+        m._Guard* _Guard = (m._Guard*)(*(long*)guard);
         if (_Guard != null)
         {
             delete(_Guard, 16uL);
         }
     }
 
-    internal static void DestroyContainer(std.Block16Slot08* A_0)
+    internal static void DestroyContainer(std.Block16Slot08* container)
     {
         // Reuses the element-range teardown, so both container views must start with the same
         // layout.
-        DestroyElementRange((std.nr*)A_0);
+        DestroyElementRange((std.nr*)container);
     }
 
-    internal static void DestroyElementRange(std.nr* A_0)
+    internal static void DestroyElementRange(std.nr* container)
     {
-        kfj((std.ns*)A_0, (std.nt*)A_0);
+        kfj((std.ns*)container, (std.nt*)container);
     }
 
-    internal static void AllocateNodesInto(std.nr* A_0)
+    internal static void AllocateNodesInto(std.nr* container)
     {
-        *(long*)A_0 = kfk((std.nt*)A_0);
+        *(long*)container = kfk((std.nt*)container);
     }
 
-    internal static std.nw* AllocateNodeArray(std.nt* A_0, ulong _Count)
+    internal static std.nw* AllocateNodeArray(std.nt* allocator, ulong _Count)
     {
         // Same bound for 32-byte nodes: 576460752303423487 is 2^59 − 1, and times 32 it gives
         // 18446744073709551584.
@@ -930,89 +930,89 @@ internal unsafe partial class Module1
         return (std.nw*)result;
     }
 
-    internal static void DestroyContainer(std.oa* A_0)
+    internal static void DestroyContainer(std.oa* container)
     {
-        kfr((std.ob*)A_0);
+        kfr((std.ob*)container);
     }
 
-    internal static void DestroyContainer(std.oc* A_0)
+    internal static void DestroyContainer(std.oc* container)
     {
-        kfr((std.ob*)A_0);
+        kfr((std.ob*)container);
     }
 
-    internal static ulong MaxNodeArrayCount(std.nr* A_0)
+    internal static ulong MaxNodeArrayCount(std.nr* container)
     {
         // Must stay equal to the limit checked in AllocateNodeArray, for the same reason with
         // 32-byte nodes.
         return 576460752303423487uL;
     }
 
-    internal static std.Block8Slot03* MoveAssignContainer(std.Block8Slot03* A_0, std.Block8Slot03* A_1)
+    internal static std.Block8Slot03* MoveAssignContainer(std.Block8Slot03* destination, std.Block8Slot03* source)
     {
         // The source is zeroed before the destination is written, so only one slot owns the
         // pointer afterwards. When both arguments are the same slot, the pointer is read, cleared
         // and written back, so it survives.
-        IPopoverUnmanagedModel* intPtr = (IPopoverUnmanagedModel*)(*(long*)A_1);
-        *(long*)A_1 = 0L;
-        *(long*)A_0 = (long)intPtr;
-        return A_0;
+        IPopoverUnmanagedModel* model = (IPopoverUnmanagedModel*)(*(long*)source);
+        *(long*)source = 0L;
+        *(long*)destination = (long)model;
+        return destination;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ProgressDialog GetProgressDialog(ProgressDialogHandle* A_0)
+    internal static WindowsUI.ProgressDialog GetProgressDialog(ProgressDialogHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.ProgressDialog)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.ProgressDialog)gcHandle.Target;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.ProgressDialog ReadProgressDialog(ProgressDialogHandle* A_0)
+    internal static WindowsUI.ProgressDialog ReadProgressDialog(ProgressDialogHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.ProgressDialog)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.ProgressDialog)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ProgressDialogHandle* SetProgressDialog(ProgressDialogHandle* A_0, WindowsUI.ProgressDialog t)
+    internal static ProgressDialogHandle* SetProgressDialog(ProgressDialogHandle* slot, WindowsUI.ProgressDialog value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeProgressDialogHandle(ProgressDialogHandle* A_0)
+    internal static void FreeProgressDialogHandle(ProgressDialogHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SpecialName]
-    internal static ProgressDialogHandle* AssignProgressDialogHandle(ProgressDialogHandle* A_0, ProgressDialogHandle* A_1)
+    internal static ProgressDialogHandle* AssignProgressDialogHandle(ProgressDialogHandle* slot, ProgressDialogHandle* source)
     {
-        IntPtr target = new IntPtr(*(long*)A_1);
-        GCHandle gCHandle = (GCHandle)target;
-        IntPtr intPtr = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-        *(long*)A_0 = (long)intPtr.ToPointer();
-        return A_0;
+        IntPtr sourcePtr = new IntPtr(*(long*)source);
+        GCHandle sourceHandle = (GCHandle)sourcePtr;
+        IntPtr copyPtr = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+        *(long*)slot = (long)copyPtr.ToPointer();
+        return slot;
     }
 
-    internal static void DestroyContainer(std.Block24Slot09* A_0)
+    internal static void DestroyContainer(std.Block24Slot09* container)
     {
-        kgt(A_0);
+        kgt(container);
     }
 
-    internal static void ReleaseBuffer(std.oh* A_0)
+    internal static void ReleaseBuffer(std.oh* container)
     {
         // The first 8 bytes of the slot hold the buffer, and a null buffer skips jbl.
-        void* buffer = (void*)(*(long*)A_0);
+        void* buffer = (void*)(*(long*)container);
         if (buffer != null)
         {
             jbl((long)buffer);
@@ -1020,49 +1020,49 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static QuickOpenManagedModel GetQuickOpenModel(QuickOpenModelHandle* A_0)
+    internal static QuickOpenManagedModel GetQuickOpenModel(QuickOpenModelHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (QuickOpenManagedModel)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (QuickOpenManagedModel)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeQuickOpenModelHandle(QuickOpenModelHandle* A_0)
+    internal static void FreeQuickOpenModelHandle(QuickOpenModelHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 
     [SecuritySafeCritical]
-    internal static WindowsUI.QuickOpen.QuickOpenWindow GetQuickOpenWindow(QuickOpenWindowHandle* A_0)
+    internal static WindowsUI.QuickOpen.QuickOpenWindow GetQuickOpenWindow(QuickOpenWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        return (WindowsUI.QuickOpen.QuickOpenWindow)gCHandle.Target;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        return (WindowsUI.QuickOpen.QuickOpenWindow)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static QuickOpenWindowHandle* SetQuickOpenWindow(QuickOpenWindowHandle* A_0, WindowsUI.QuickOpen.QuickOpenWindow t)
+    internal static QuickOpenWindowHandle* SetQuickOpenWindow(QuickOpenWindowHandle* slot, WindowsUI.QuickOpen.QuickOpenWindow value)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Target = t;
-        return A_0;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void FreeQuickOpenWindowHandle(QuickOpenWindowHandle* A_0)
+    internal static void FreeQuickOpenWindowHandle(QuickOpenWindowHandle* slot)
     {
-        IntPtr target = new IntPtr(*(long*)A_0);
-        GCHandle gCHandle = (GCHandle)target;
-        gCHandle.Free();
-        *(long*)A_0 = 0L;
+        IntPtr ptr = new IntPtr(*(long*)slot);
+        GCHandle gcHandle = (GCHandle)ptr;
+        gcHandle.Free();
+        *(long*)slot = 0L;
     }
 }
 #pragma warning restore

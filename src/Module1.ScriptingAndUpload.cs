@@ -11,16 +11,16 @@ internal partial class Module1
     internal static partial void AfxThrowOleException(int p0);
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe QuickOpenWindowHandle* CopyQuickOpenWindowHandle(QuickOpenWindowHandle* a, QuickOpenWindowHandle* r)
+    internal static unsafe QuickOpenWindowHandle* CopyQuickOpenWindowHandle(QuickOpenWindowHandle* slot, QuickOpenWindowHandle* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
         // Alloc makes a normal (strong) handle, so the target stays alive until this new handle is
         // freed, even after the source is freed. A null target copies as a fresh handle to null.
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     /// <summary>
@@ -28,22 +28,22 @@ internal partial class Module1
     /// InvalidCastException if the handle holds another type, and a null target comes back as null.
     /// </summary>
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.DebugWorkspace GetDebugWorkspace(DebugWorkspaceHandleSlot* a)
+    internal static unsafe WindowsUI.Scripting.DebugWorkspace GetDebugWorkspace(DebugWorkspaceHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.Scripting.DebugWorkspace)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.Scripting.DebugWorkspace)gcHandle.Target;
     }
 
     /// <summary>
     /// Same read as GetDebugWorkspace. Both return the object currently held by the slot's handle.
     /// </summary>
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.DebugWorkspace GetDebugWorkspaceFromHandle(DebugWorkspaceHandleSlot* a)
+    internal static unsafe WindowsUI.Scripting.DebugWorkspace GetDebugWorkspaceFromHandle(DebugWorkspaceHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.Scripting.DebugWorkspace)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.Scripting.DebugWorkspace)gcHandle.Target;
     }
 
     /// <summary>
@@ -53,14 +53,14 @@ internal partial class Module1
     /// </summary>
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe DebugWorkspaceHandleSlot* SetDebugWorkspace(DebugWorkspaceHandleSlot* a, WindowsUI.Scripting.DebugWorkspace t)
+    internal static unsafe DebugWorkspaceHandleSlot* SetDebugWorkspace(DebugWorkspaceHandleSlot* slot, WindowsUI.Scripting.DebugWorkspace value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
         // Every copy made earlier owns its own handle, so it keeps its old target and does not see
         // this change.
-        target.Target = t;
-        return a;
+        gcHandle.Target = value;
+        return slot;
     }
 
     /// <summary>
@@ -69,25 +69,25 @@ internal partial class Module1
     /// </summary>
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeDebugWorkspaceHandle(DebugWorkspaceHandleSlot* a)
+    internal static unsafe void FreeDebugWorkspaceHandle(DebugWorkspaceHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
         // Free releases the strong reference. After this the workspace can be collected unless
         // something else still refers to it.
-        target.Free();
-        * (long*) a = 0;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe DebugWorkspaceHandleSlot* CopyDebugWorkspaceHandle(DebugWorkspaceHandleSlot* a, DebugWorkspaceHandleSlot* r)
+    internal static unsafe DebugWorkspaceHandleSlot* CopyDebugWorkspaceHandle(DebugWorkspaceHandleSlot* slot, DebugWorkspaceHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     /// <summary>
@@ -96,70 +96,70 @@ internal partial class Module1
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe DebugWorkspaceHandleSlot* AllocateEmptyDebugWorkspaceHandle(DebugWorkspaceHandleSlot* a)
+    internal static unsafe DebugWorkspaceHandleSlot* AllocateEmptyDebugWorkspaceHandle(DebugWorkspaceHandleSlot* slot)
     {
         // Each call allocates a new handle. Calling this on a slot that already holds one
         // overwrites it without freeing the old one.
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
-    internal static unsafe long GetScriptingInteropWindowId(ScriptingInteropWindow* a)
+    internal static unsafe long GetScriptingInteropWindowId(ScriptingInteropWindow* window)
     {
-        return GetInteropWindowId((InteropWindow*)a);
+        return GetInteropWindowId((InteropWindow*)window);
     }
 
-    internal static unsafe void ReleaseScriptViewVector(Block24Slot15* a)
+    internal static unsafe void ReleaseScriptViewVector(Block24Slot15* container)
     {
-        DestroyScriptViewVector(a);
+        DestroyScriptViewVector(container);
     }
 
-    internal static unsafe void ReleaseScriptNodeMaxSize(Block24Slot04* a)
+    internal static unsafe void ReleaseScriptNodeMaxSize(Block24Slot04* container)
     {
-        DestroyScriptNodeMaxSize(a);
+        DestroyScriptNodeMaxSize(container);
     }
 
-    internal static unsafe void ReleaseScriptViewMaxSize(ScriptViewMaxSizeAllocator* a)
+    internal static unsafe void ReleaseScriptViewMaxSize(ScriptViewMaxSizeAllocator* allocator)
     {
-        FreeScriptAllocatorBlock(a);
+        FreeScriptAllocatorBlock(allocator);
     }
 
-    internal static unsafe void ReleaseScriptNodeVector(Block24Slot08* a)
+    internal static unsafe void ReleaseScriptNodeVector(Block24Slot08* container)
     {
-        DestroyScriptNodeVector(a);
+        DestroyScriptNodeVector(container);
     }
 
-    internal static unsafe void ReleaseScriptViewVectorAlt(Block24Slot05* a)
+    internal static unsafe void ReleaseScriptViewVectorAlt(Block24Slot05* container)
     {
-        DestroyScriptViewVectorAlt(a);
+        DestroyScriptViewVectorAlt(container);
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspaceFromHandle(EditWorkspaceHandleSlot* a)
+    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspaceFromHandle(EditWorkspaceHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.Scripting.EditWorkspace)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.Scripting.EditWorkspace)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe EditWorkspaceHandleSlot* SetEditWorkspace(EditWorkspaceHandleSlot* a, WindowsUI.Scripting.EditWorkspace t)
+    internal static unsafe EditWorkspaceHandleSlot* SetEditWorkspace(EditWorkspaceHandleSlot* slot, WindowsUI.Scripting.EditWorkspace value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe EditWorkspaceHandleSlot* AllocateEmptyEditWorkspaceHandle(EditWorkspaceHandleSlot* a)
+    internal static unsafe EditWorkspaceHandleSlot* AllocateEmptyEditWorkspaceHandle(EditWorkspaceHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
     /// <summary>
@@ -177,31 +177,31 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseScriptNodeBuffer(ScriptNodeBufferAllocator* a)
+    internal static unsafe void ReleaseScriptNodeBuffer(ScriptNodeBufferAllocator* allocator)
     {
         // A zero pointer means no block is held, so nothing is freed.
-        ulong ptr = (ulong)( * (long*) a);
+        ulong ptr = (ulong)( * (long*) allocator);
         if (ptr != 0ul)
         {
             FreeScriptAllocatorBlock(ptr);
         }
     }
 
-    internal static unsafe ulong GetScriptViewMaxCount(ScriptViewMaxSizeAllocator* a)
+    internal static unsafe ulong GetScriptViewMaxCount(ScriptViewMaxSizeAllocator* allocator)
     {
         // Must stay equal to the limit AllocateScriptViewArray checks for the same 8-byte
         // elements.
         return 2305843009213693951ul;
     }
 
-    internal static unsafe ulong GetScriptNodeMaxCount(Block24Slot04* a)
+    internal static unsafe ulong GetScriptNodeMaxCount(Block24Slot04* container)
     {
         // Must stay equal to the limit AllocateScriptNodeArray checks for the same 8-byte
         // elements.
         return 2305843009213693951ul;
     }
 
-    internal static unsafe IScriptView** AllocateScriptViewArray(ScriptViewAllocator* a, ulong _Count)
+    internal static unsafe IScriptView** AllocateScriptViewArray(ScriptViewAllocator* allocator, ulong _Count)
     {
         // This is the largest count whose byte size still fits in 64 bits: (2^61 - 1) * 8 = 2^64 -
         // 8. The check comes before the multiply so the byte count cannot wrap to a small value.
@@ -230,12 +230,12 @@ internal partial class Module1
         return (IScriptView**)ptr;
     }
 
-    internal static unsafe ulong GetByteMaxCount(Block24Slot13* a)
+    internal static unsafe ulong GetByteMaxCount(Block24Slot13* container)
     {
         return long.MaxValue;
     }
 
-    internal static unsafe IScriptNode** AllocateScriptNodeArray(ScriptNodeAllocator* a, ulong _Count)
+    internal static unsafe IScriptNode** AllocateScriptNodeArray(ScriptNodeAllocator* allocator, ulong _Count)
     {
         // Same limit and size split as AllocateScriptViewArray, since elements here are also
         // 8-byte pointers.
@@ -262,7 +262,7 @@ internal partial class Module1
         return (IScriptNode**)ptr;
     }
 
-    internal static unsafe short* AllocateCharBuffer(CharBufferAllocator* a, ulong _Count)
+    internal static unsafe short* AllocateCharBuffer(CharBufferAllocator* allocator, ulong _Count)
     {
         // Each element here is 2 bytes, so the limit is 2^63 - 1: (2^63 - 1) * 2 = 2^64 - 2, which
         // still fits in a ulong.
@@ -291,12 +291,12 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreePreferencesHandle(PreferencesHandleSlot* a)
+    internal static unsafe void FreePreferencesHandle(PreferencesHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
@@ -304,63 +304,63 @@ internal partial class Module1
     /// separately.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe PreferencesHandleSlot* CopyPreferencesHandle(PreferencesHandleSlot* a, PreferencesHandleSlot* r)
+    internal static unsafe PreferencesHandleSlot* CopyPreferencesHandle(PreferencesHandleSlot* slot, PreferencesHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.Preferences GetPreferences(PreferencesHandleSlot* a)
+    internal static unsafe WindowsUI.Scripting.Preferences GetPreferences(PreferencesHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.Scripting.Preferences)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.Scripting.Preferences)gcHandle.Target;
     }
 
-    internal static unsafe void ReleasePreferencesAllocator(Block24Slot07* a)
+    internal static unsafe void ReleasePreferencesAllocator(Block24Slot07* allocator)
     {
-        DestroyPreferencesAllocator(a);
-    }
-
-    [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.SelectConnectWorkflowUI GetSelectConnectWorkflowUI(SelectConnectWorkflowHandleSlot* a)
-    {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.SelectConnectWorkflowUI)target.Target;
+        DestroyPreferencesAllocator(allocator);
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.SelectConnectWorkflowUI GetSelectConnectWorkflowUIFromHandle(SelectConnectWorkflowHandleSlot* a)
+    internal static unsafe WindowsUI.SelectConnectWorkflowUI GetSelectConnectWorkflowUI(SelectConnectWorkflowHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.SelectConnectWorkflowUI)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.SelectConnectWorkflowUI)gcHandle.Target;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe WindowsUI.SelectConnectWorkflowUI GetSelectConnectWorkflowUIFromHandle(SelectConnectWorkflowHandleSlot* slot)
+    {
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.SelectConnectWorkflowUI)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe SelectConnectWorkflowHandleSlot* SetSelectConnectWorkflowUI(SelectConnectWorkflowHandleSlot* a, WindowsUI.SelectConnectWorkflowUI t)
+    internal static unsafe SelectConnectWorkflowHandleSlot* SetSelectConnectWorkflowUI(SelectConnectWorkflowHandleSlot* slot, WindowsUI.SelectConnectWorkflowUI value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeSelectConnectWorkflowHandle(SelectConnectWorkflowHandleSlot* a)
+    internal static unsafe void FreeSelectConnectWorkflowHandle(SelectConnectWorkflowHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
@@ -368,14 +368,14 @@ internal partial class Module1
     /// not affect the other.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe SelectConnectWorkflowHandleSlot* CopySelectConnectWorkflowHandle(SelectConnectWorkflowHandleSlot* a, SelectConnectWorkflowHandleSlot* r)
+    internal static unsafe SelectConnectWorkflowHandleSlot* CopySelectConnectWorkflowHandle(SelectConnectWorkflowHandleSlot* slot, SelectConnectWorkflowHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     internal static unsafe void SwapSelectConnectWorkflowModels(SelectConnectWorkflowModel** _Left, SelectConnectWorkflowModel** _Right)
@@ -387,169 +387,169 @@ internal partial class Module1
         *(long**)_Right = (long*)_Tmp;
     }
 
-    internal static unsafe void ReleaseActionListener(ActionListenerHandle* a)
+    internal static unsafe void ReleaseActionListener(ActionListenerHandle* slot)
     {
-        FreeUIntActionHandle((UIntActionHandle*)a);
+        FreeUIntActionHandle((UIntActionHandle*)slot);
     }
 
-    internal static unsafe void ReleaseActionInstance(ActionInstanceHandle* a)
+    internal static unsafe void ReleaseActionInstance(ActionInstanceHandle* slot)
     {
-        FreeBoolActionHandle((BoolActionHandle*)a);
+        FreeBoolActionHandle((BoolActionHandle*)slot);
     }
 
-    internal static unsafe void ReleaseActionStrings(ActionStringsHandle* a)
+    internal static unsafe void ReleaseActionStrings(ActionStringsHandle* slot)
     {
         // The strings holder is freed as an ActionStringsHandleSlot, which frees its GCHandle and
         // zeroes it.
-        FreeActionStringsHandle((ActionStringsHandleSlot*)a);
+        FreeActionStringsHandle((ActionStringsHandleSlot*)slot);
     }
 
-    internal static unsafe void ReleaseActionSink(ActionSinkHandle* a)
+    internal static unsafe void ReleaseActionSink(ActionSinkHandle* slot)
     {
-        FreeActionHandle((ActionHandle*)a);
+        FreeActionHandle((ActionHandle*)slot);
     }
 
-    internal static unsafe void ReleaseActionSlotAllocator(ActionSlotAllocator* a)
+    internal static unsafe void ReleaseActionSlotAllocator(ActionSlotAllocator* allocator)
     {
-        DestroyActionSlotAllocator(a);
+        DestroyActionSlotAllocator(allocator);
     }
 
     /// <summary>
     /// The slot holds a three-string Action. A null target returns null, so check before invoking.
     /// </summary>
     [System.Security.SecuritySafeCritical]
-    internal static unsafe System.Action<string, string, string> GetActionStringsCallback(ActionStringsHandleSlot* a)
+    internal static unsafe System.Action<string, string, string> GetActionStringsCallback(ActionStringsHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::System.Action<string, string, string>)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::System.Action<string, string, string>)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeActionStringsHandle(ActionStringsHandleSlot* a)
+    internal static unsafe void FreeActionStringsHandle(ActionStringsHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
     /// The destination gets its own handle to the same callback, so each must be freed.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ActionStringsHandleSlot* CopyActionStringsHandle(ActionStringsHandleSlot* a, ActionStringsHandleSlot* r)
+    internal static unsafe ActionStringsHandleSlot* CopyActionStringsHandle(ActionStringsHandleSlot* slot, ActionStringsHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
-    internal static unsafe StdIterator* GetActionCollectionNull(ActionCollectionAllocator* a, void* _Where)
-    {
-        return null;
-    }
-
-    internal static unsafe std.ActionCollectionIterator* GetActionCollectionNullAlt(ActionCollectionAllocatorAlt* a, void* _Where)
+    internal static unsafe StdIterator* GetActionCollectionNull(ActionCollectionAllocator* allocator, void* _Where)
     {
         return null;
     }
 
-    internal static unsafe StdIterator* GetActionNull(ActionAllocator* a, void* _Where)
+    internal static unsafe std.ActionCollectionIterator* GetActionCollectionNullAlt(ActionCollectionAllocatorAlt* allocator, void* _Where)
     {
         return null;
     }
 
-    internal static unsafe FindResult* GetActionListNull(ActionListAllocator* a, void* _Where)
+    internal static unsafe StdIterator* GetActionNull(ActionAllocator* allocator, void* _Where)
     {
         return null;
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.bc.__l2._Guard_type* a)
+    internal static unsafe FindResult* GetActionListNull(ActionListAllocator* allocator, void* _Where)
+    {
+        return null;
+    }
+
+    internal static unsafe void ReleaseGuardBuffer(std.bc.__l2._Guard_type* guard)
     {
         // A zero guard means there is nothing to release and the delete is skipped.
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
             // The sized delete is told 16 bytes. That size must equal the size the guard block was
             // allocated with.
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.ba.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.ba.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.ak.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.ak.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.aq.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.aq.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.at.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.at.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.al.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.al.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.bb.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.bb.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe void ReleaseGuardBuffer(std.bd.__l2._Guard_type* a)
+    internal static unsafe void ReleaseGuardBuffer(std.bd.__l2._Guard_type* guard)
     {
-        ulong x = (ulong)( * (long*) a);
-        if (x != 0ul)
+        ulong block = (ulong)( * (long*) guard);
+        if (block != 0ul)
         {
-            @delete((void*)x, 16);
+            @delete((void*)block, 16);
         }
     }
 
-    internal static unsafe IUploadNativeModel* GetUploadNativeModel(ServerUploadWnd* a)
+    internal static unsafe IUploadNativeModel* GetUploadNativeModel(ServerUploadWnd* window)
     {
         return null;
     }
 
-    internal static unsafe IOAuthLoginModel* GetOAuthLoginModel(ServerUploadWnd* a)
+    internal static unsafe IOAuthLoginModel* GetOAuthLoginModel(ServerUploadWnd* window)
     {
         return null;
     }
@@ -559,67 +559,67 @@ internal partial class Module1
         return GetBaseRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* GetUploadMessageMap(ServerUploadWnd* a)
+    internal static unsafe AFX_MSGMAP* GetUploadMessageMap(ServerUploadWnd* window)
     {
         return GetUploadThisMessageMap();
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.ServerUploadUI GetServerUploadUI(ServerUploadHandleSlot* a)
+    internal static unsafe WindowsUI.ServerUploadUI GetServerUploadUI(ServerUploadHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.ServerUploadUI)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.ServerUploadUI)gcHandle.Target;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.ServerUploadUI GetServerUploadUIFromHandle(ServerUploadHandleSlot* a)
+    internal static unsafe WindowsUI.ServerUploadUI GetServerUploadUIFromHandle(ServerUploadHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.ServerUploadUI)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.ServerUploadUI)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe ServerUploadHandleSlot* SetServerUploadUI(ServerUploadHandleSlot* a, WindowsUI.ServerUploadUI t)
+    internal static unsafe ServerUploadHandleSlot* SetServerUploadUI(ServerUploadHandleSlot* slot, WindowsUI.ServerUploadUI value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeServerUploadHandle(ServerUploadHandleSlot* a)
+    internal static unsafe void FreeServerUploadHandle(ServerUploadHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe ServerUploadHandleSlot* AllocateEmptyServerUploadHandle(ServerUploadHandleSlot* a)
+    internal static unsafe ServerUploadHandleSlot* AllocateEmptyServerUploadHandle(ServerUploadHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
-    internal static unsafe Block8Slot05* MoveSpecDelimiterHandle(Block8Slot05* a, Block8Slot05* _Right)
+    internal static unsafe Block8Slot05* MoveSpecDelimiterHandle(Block8Slot05* _Left, Block8Slot05* _Right)
     {
-        // The source is read before it is cleared. This order also keeps a self-move (a == _Right)
+        // The source is read before it is cleared. This order also keeps a self-move (_Left == _Right)
         // intact, because the saved pointer is written back last.
         SpecDelimiterModel* _Tmp = (SpecDelimiterModel*)*(long**)_Right;
         *(long**)_Right = null;
-        *(long**)a = (long*)_Tmp;
-        return a;
+        *(long**)_Left = (long*)_Tmp;
+        return _Left;
     }
 
-    internal static unsafe ISpecifyRefreshObjectDlgNativeModelWrapper* GetRefreshObjectDlgNativeModel(SpecifyRefreshObjectDlgInteropWnd* a)
+    internal static unsafe ISpecifyRefreshObjectDlgNativeModelWrapper* GetRefreshObjectDlgNativeModel(SpecifyRefreshObjectDlgInteropWnd* window)
     {
         return null;
     }
@@ -629,54 +629,54 @@ internal partial class Module1
         return GetBaseRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* GetRefreshObjectDlgMessageMap(SpecifyRefreshObjectDlgInteropWnd* a)
+    internal static unsafe AFX_MSGMAP* GetRefreshObjectDlgMessageMap(SpecifyRefreshObjectDlgInteropWnd* window)
     {
         return GetRefreshObjectDlgThisMessageMap();
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.WPFRefreshObjectOptionDlg GetWPFRefreshObjectOptionDlg(RefreshObjectDlgHandleSlot* a)
+    internal static unsafe WindowsUI.WPFRefreshObjectOptionDlg GetWPFRefreshObjectOptionDlg(RefreshObjectDlgHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.WPFRefreshObjectOptionDlg)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.WPFRefreshObjectOptionDlg)gcHandle.Target;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.WPFRefreshObjectOptionDlg GetWPFRefreshObjectOptionDlgFromHandle(RefreshObjectDlgHandleSlot* a)
+    internal static unsafe WindowsUI.WPFRefreshObjectOptionDlg GetWPFRefreshObjectOptionDlgFromHandle(RefreshObjectDlgHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.WPFRefreshObjectOptionDlg)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.WPFRefreshObjectOptionDlg)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe RefreshObjectDlgHandleSlot* SetWPFRefreshObjectOptionDlg(RefreshObjectDlgHandleSlot* a, WindowsUI.WPFRefreshObjectOptionDlg t)
+    internal static unsafe RefreshObjectDlgHandleSlot* SetWPFRefreshObjectOptionDlg(RefreshObjectDlgHandleSlot* slot, WindowsUI.WPFRefreshObjectOptionDlg value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeRefreshObjectDlgHandle(RefreshObjectDlgHandleSlot* a)
+    internal static unsafe void FreeRefreshObjectDlgHandle(RefreshObjectDlgHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe RefreshObjectDlgHandleSlot* AllocateEmptyRefreshObjectDlgHandle(RefreshObjectDlgHandleSlot* a)
+    internal static unsafe RefreshObjectDlgHandleSlot* AllocateEmptyRefreshObjectDlgHandle(RefreshObjectDlgHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
     /// <summary>
@@ -702,7 +702,7 @@ internal partial class Module1
         _atexit_m((delegate*<void>)&ExitHandler2);
     }
 
-    internal static unsafe IThemePickerNativeModelWrapper* GetThemePickerNativeModel(ThemePickerInteropWnd* a)
+    internal static unsafe IThemePickerNativeModelWrapper* GetThemePickerNativeModel(ThemePickerInteropWnd* window)
     {
         return null;
     }
@@ -712,49 +712,49 @@ internal partial class Module1
         return GetBaseRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* GetThemePickerMessageMap(ThemePickerInteropWnd* a)
+    internal static unsafe AFX_MSGMAP* GetThemePickerMessageMap(ThemePickerInteropWnd* window)
     {
         return GetThemePickerThisMessageMap();
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.ThemePickerUI GetThemePickerUI(ThemePickerHandleSlot* a)
+    internal static unsafe WindowsUI.ThemePickerUI GetThemePickerUI(ThemePickerHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.ThemePickerUI)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.ThemePickerUI)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe ThemePickerHandleSlot* SetThemePickerUI(ThemePickerHandleSlot* a, WindowsUI.ThemePickerUI t)
+    internal static unsafe ThemePickerHandleSlot* SetThemePickerUI(ThemePickerHandleSlot* slot, WindowsUI.ThemePickerUI value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeThemePickerHandle(ThemePickerHandleSlot* a)
+    internal static unsafe void FreeThemePickerHandle(ThemePickerHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe ThemePickerHandleSlot* AllocateEmptyThemePickerHandle(ThemePickerHandleSlot* a)
+    internal static unsafe ThemePickerHandleSlot* AllocateEmptyThemePickerHandle(ThemePickerHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
-    internal static unsafe IThemeStyleNameDialogNativeModelWrapper* GetStyleNameDialogNativeModel(ThemeStyleNameDialogInteropWnd* a)
+    internal static unsafe IThemeStyleNameDialogNativeModelWrapper* GetStyleNameDialogNativeModel(ThemeStyleNameDialogInteropWnd* window)
     {
         return null;
     }
@@ -764,83 +764,83 @@ internal partial class Module1
         return GetBaseRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* GetStyleNameDialogMessageMap(ThemeStyleNameDialogInteropWnd* a)
+    internal static unsafe AFX_MSGMAP* GetStyleNameDialogMessageMap(ThemeStyleNameDialogInteropWnd* window)
     {
         return GetStyleNameDialogThisMessageMap();
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.StyleNameDialog GetStyleNameDialog(StyleNameDialogHandleSlot* a)
+    internal static unsafe WindowsUI.StyleNameDialog GetStyleNameDialog(StyleNameDialogHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.StyleNameDialog)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.StyleNameDialog)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe StyleNameDialogHandleSlot* SetStyleNameDialog(StyleNameDialogHandleSlot* a, WindowsUI.StyleNameDialog t)
+    internal static unsafe StyleNameDialogHandleSlot* SetStyleNameDialog(StyleNameDialogHandleSlot* slot, WindowsUI.StyleNameDialog value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeStyleNameDialogHandle(StyleNameDialogHandleSlot* a)
+    internal static unsafe void FreeStyleNameDialogHandle(StyleNameDialogHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe StyleNameDialogHandleSlot* AllocateEmptyStyleNameDialogHandle(StyleNameDialogHandleSlot* a)
+    internal static unsafe StyleNameDialogHandleSlot* AllocateEmptyStyleNameDialogHandle(StyleNameDialogHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.ThemeNameDialog GetThemeNameDialog(ThemeNameDialogHandleSlot* a)
+    internal static unsafe WindowsUI.ThemeNameDialog GetThemeNameDialog(ThemeNameDialogHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.ThemeNameDialog)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.ThemeNameDialog)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe ThemeNameDialogHandleSlot* SetThemeNameDialog(ThemeNameDialogHandleSlot* a, WindowsUI.ThemeNameDialog t)
+    internal static unsafe ThemeNameDialogHandleSlot* SetThemeNameDialog(ThemeNameDialogHandleSlot* slot, WindowsUI.ThemeNameDialog value)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Target = t;
-        return a;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Target = value;
+        return slot;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeThemeNameDialogHandle(ThemeNameDialogHandleSlot* a)
+    internal static unsafe void FreeThemeNameDialogHandle(ThemeNameDialogHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe ThemeNameDialogHandleSlot* AllocateEmptyThemeNameDialogHandle(ThemeNameDialogHandleSlot* a)
+    internal static unsafe ThemeNameDialogHandleSlot* AllocateEmptyThemeNameDialogHandle(ThemeNameDialogHandleSlot* slot)
     {
-        IntPtr t = (IntPtr)GCHandle.Alloc(null);
-        * (long**) a = (long*) t.ToPointer();
-        return a;
+        IntPtr ptr = (IntPtr)GCHandle.Alloc(null);
+        * (long**) slot = (long*) ptr.ToPointer();
+        return slot;
     }
 
     internal static unsafe string ReadNullTerminatedString(ushort** _from_object)
@@ -853,111 +853,111 @@ internal partial class Module1
             : null;
     }
 
-    internal static unsafe void ReleaseSyncQueueAllocator(SyncQueueAllocator* a)
+    internal static unsafe void ReleaseSyncQueueAllocator(SyncQueueAllocator* allocator)
     {
-        DestroyActionQueueAllocator((ActionQueueAllocator*)a);
+        DestroyActionQueueAllocator((ActionQueueAllocator*)allocator);
     }
 
-    internal static unsafe void ReleaseFinishCallbackHolder(SendOrPostLambdaStateHolderAlt* a)
+    internal static unsafe void ReleaseFinishCallbackHolder(SendOrPostLambdaStateHolderAlt* slot)
     {
         // The holder is released as a finish-callback slot. Its first 8 bytes are freed as a
         // GCHandle and then set to zero.
-        FreeFinishCallbackHandle((FinishCallbackHandleSlot*)a);
+        FreeFinishCallbackHandle((FinishCallbackHandleSlot*)slot);
     }
 
-    internal static unsafe void ReleaseCallbackHolder(CallbackLambdaStateHolder* a)
+    internal static unsafe void ReleaseCallbackHolder(CallbackLambdaStateHolder* slot)
     {
         // The holder is released as a progress-callback slot. Its first 8 bytes are freed as a
         // GCHandle and then set to zero.
-        FreeProgressCallbackHandle((ProgressCallbackHandleSlot*)a);
+        FreeProgressCallbackHandle((ProgressCallbackHandleSlot*)slot);
     }
 
-    internal static unsafe void ReleaseProgressQueueAllocator(ProgressQueueAllocator* a)
+    internal static unsafe void ReleaseProgressQueueAllocator(ProgressQueueAllocator* allocator)
     {
-        DestroyProgressQueueAllocator((ProgressQueueAllocatorAlt*)a);
-    }
-
-    [System.Security.SecuritySafeCritical]
-    internal static unsafe UploadingModelInterop.HostFolder GetHostFolder(HostFolderHandleSlot* a)
-    {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::UploadingModelInterop.HostFolder)target.Target;
+        DestroyProgressQueueAllocator((ProgressQueueAllocatorAlt*)allocator);
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe UploadingModelInterop.HostFolder GetHostFolderFromHandle(HostFolderHandleSlot* a)
+    internal static unsafe UploadingModelInterop.HostFolder GetHostFolder(HostFolderHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::UploadingModelInterop.HostFolder)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::UploadingModelInterop.HostFolder)gcHandle.Target;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe UploadingModelInterop.HostFolder GetHostFolderFromHandle(HostFolderHandleSlot* slot)
+    {
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::UploadingModelInterop.HostFolder)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeHostFolderHandle(HostFolderHandleSlot* a)
+    internal static unsafe void FreeHostFolderHandle(HostFolderHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe UploadingModelInterop.UploadingItem GetUploadingItem(UploadingItemHandleSlot* a)
+    internal static unsafe UploadingModelInterop.UploadingItem GetUploadingItem(UploadingItemHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::UploadingModelInterop.UploadingItem)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::UploadingModelInterop.UploadingItem)gcHandle.Target;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe UploadingModelInterop.UploadingItem GetUploadingItemFromHandle(UploadingItemHandleSlot* a)
+    internal static unsafe UploadingModelInterop.UploadingItem GetUploadingItemFromHandle(UploadingItemHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::UploadingModelInterop.UploadingItem)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::UploadingModelInterop.UploadingItem)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeUploadingItemHandle(UploadingItemHandleSlot* a)
+    internal static unsafe void FreeUploadingItemHandle(UploadingItemHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
-    internal static unsafe void ReleaseProgressQueueAllocatorAlt(ProgressQueueAllocatorAlt* a)
+    internal static unsafe void ReleaseProgressQueueAllocatorAlt(ProgressQueueAllocatorAlt* allocator)
     {
-        DestroyProgressQueueAllocator(a);
-    }
-
-    [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.UploadtoServer.ProgressCallback GetProgressCallback(ProgressCallbackHandleSlot* a)
-    {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.UploadtoServer.ProgressCallback)target.Target;
+        DestroyProgressQueueAllocator(allocator);
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.UploadtoServer.ProgressCallback GetProgressCallbackFromHandle(ProgressCallbackHandleSlot* a)
+    internal static unsafe WindowsUI.UploadtoServer.ProgressCallback GetProgressCallback(ProgressCallbackHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.UploadtoServer.ProgressCallback)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.UploadtoServer.ProgressCallback)gcHandle.Target;
+    }
+
+    [System.Security.SecuritySafeCritical]
+    internal static unsafe WindowsUI.UploadtoServer.ProgressCallback GetProgressCallbackFromHandle(ProgressCallbackHandleSlot* slot)
+    {
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.UploadtoServer.ProgressCallback)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeProgressCallbackHandle(ProgressCallbackHandleSlot* a)
+    internal static unsafe void FreeProgressCallbackHandle(ProgressCallbackHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
@@ -965,46 +965,46 @@ internal partial class Module1
     /// and needs its own Free.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ProgressCallbackHandleSlot* CopyProgressCallbackHandle(ProgressCallbackHandleSlot* a, ProgressCallbackHandleSlot* r)
+    internal static unsafe ProgressCallbackHandleSlot* CopyProgressCallbackHandle(ProgressCallbackHandleSlot* slot, ProgressCallbackHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.UploadtoServer.FinishCallback GetFinishCallback(FinishCallbackHandleSlot* a)
+    internal static unsafe WindowsUI.UploadtoServer.FinishCallback GetFinishCallback(FinishCallbackHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.UploadtoServer.FinishCallback)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.UploadtoServer.FinishCallback)gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeFinishCallbackHandle(FinishCallbackHandleSlot* a)
+    internal static unsafe void FreeFinishCallbackHandle(FinishCallbackHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
     /// The new slot owns a separate handle to the same FinishCallback, and both must be freed.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe FinishCallbackHandleSlot* CopyFinishCallbackHandle(FinishCallbackHandleSlot* a, FinishCallbackHandleSlot* r)
+    internal static unsafe FinishCallbackHandleSlot* CopyFinishCallbackHandle(FinishCallbackHandleSlot* slot, FinishCallbackHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     /// <summary>
@@ -1012,65 +1012,65 @@ internal partial class Module1
     /// every slot that refers to it.
     /// </summary>
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.UploadtoServer.IHostFolder[] GetHostFolderArray(HostFolderArrayHandleSlot* a)
+    internal static unsafe WindowsUI.UploadtoServer.IHostFolder[] GetHostFolderArray(HostFolderArrayHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.UploadtoServer.IHostFolder[])target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.UploadtoServer.IHostFolder[])gcHandle.Target;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeHostFolderArrayHandle(HostFolderArrayHandleSlot* a)
+    internal static unsafe void FreeHostFolderArrayHandle(HostFolderArrayHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe WindowsUI.UploadtoServer.IUploadingItem[] GetUploadingItemArray(UploadingItemArrayHandleSlot* a)
+    internal static unsafe WindowsUI.UploadtoServer.IUploadingItem[] GetUploadingItemArray(UploadingItemArrayHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::WindowsUI.UploadtoServer.IUploadingItem[])target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::WindowsUI.UploadtoServer.IUploadingItem[])gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeUploadingItemArrayHandle(UploadingItemArrayHandleSlot* a)
+    internal static unsafe void FreeUploadingItemArrayHandle(UploadingItemArrayHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
-    internal static unsafe void ReleaseActionQueueAllocator(ActionQueueAllocator* a)
+    internal static unsafe void ReleaseActionQueueAllocator(ActionQueueAllocator* allocator)
     {
-        DestroyActionQueueAllocator(a);
+        DestroyActionQueueAllocator(allocator);
     }
 
     /// <summary>
     /// Returns the stored context object as it is. A null target returns null.
     /// </summary>
     [System.Security.SecuritySafeCritical]
-    internal static unsafe System.Threading.SynchronizationContext GetSyncContext(SyncContextHandleSlot* a)
+    internal static unsafe System.Threading.SynchronizationContext GetSyncContext(SyncContextHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (global::System.Runtime.InteropServices.GCHandle)handle;
-        return (global::System.Threading.SynchronizationContext)target.Target;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+        return (global::System.Threading.SynchronizationContext)gcHandle.Target;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeSyncContextHandle(SyncContextHandleSlot* a)
+    internal static unsafe void FreeSyncContextHandle(SyncContextHandleSlot* slot)
     {
-        var handle = new IntPtr( * (long*) a);
-        var target = (System.Runtime.InteropServices.GCHandle)handle;
-        target.Free();
-        * (long*) a = 0;
+        var ptr = new IntPtr( * (long*) slot);
+        var gcHandle = (System.Runtime.InteropServices.GCHandle)ptr;
+        gcHandle.Free();
+        * (long*) slot = 0;
     }
 
     /// <summary>
@@ -1078,14 +1078,14 @@ internal partial class Module1
     /// freed.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe SyncContextHandleSlot* CopySyncContextHandle(SyncContextHandleSlot* a, SyncContextHandleSlot* r)
+    internal static unsafe SyncContextHandleSlot* CopySyncContextHandle(SyncContextHandleSlot* slot, SyncContextHandleSlot* source)
     {
-        var h = new IntPtr(* (long*) r);
-        IntPtr t;
-        var target = (System.Runtime.InteropServices.GCHandle)h;
-        t = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(target.Target);
-        *(long**)a = (long*)t.ToPointer();
-        return a;
+        var sourcePtr = new IntPtr(* (long*) source);
+        IntPtr copyPtr;
+        var sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePtr;
+        copyPtr = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target);
+        *(long**)slot = (long*)copyPtr.ToPointer();
+        return slot;
     }
 
     internal static unsafe System.Threading.SendOrPostCallback CreateSendOrPostCallback(SendOrPostLambdaStateHolder* lambda)
