@@ -21,17 +21,17 @@ internal unsafe partial class Module1
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern void delete(void* p0, ulong p1);
+    internal static extern void delete(void* memory, ulong size);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void delete(void* p0);
+    internal static extern void delete(void* memory);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, EntryPoint = "malloc", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void* @new(ulong p0);
+    internal static extern void* @new(ulong size);
 
     internal static void ReleaseGuardBuffer(std.ay.__l2._Guard_type* guard)
     {

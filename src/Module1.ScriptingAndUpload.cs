@@ -8,7 +8,7 @@ internal partial class Module1
     internal static partial void AfxThrowMemoryException();
 
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static partial void AfxThrowOleException(int p0);
+    internal static partial void AfxThrowOleException(int sc);
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe QuickOpenWindowHandle* CopyQuickOpenWindowHandle(QuickOpenWindowHandle* slot, QuickOpenWindowHandle* source)

@@ -56,14 +56,14 @@ internal partial class Module1
     internal static unsafe global::ImportFunctionsHandle* CopyImportFunctionsHandle(global::ImportFunctionsHandle* handle, global::ImportFunctionsHandle* source)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)source);
-        global::System.IntPtr gp2;
+        global::System.IntPtr copyPtr;
         {
             global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
             // GCHandle.Alloc makes a Normal handle, so the object stays reachable until this new
             // handle is freed, even after the source handle is freed.
-            gp2 = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
+            copyPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
         }
-        *(global::System.Int64*)handle = (global::System.Int64)gp2.ToPointer();
+        *(global::System.Int64*)handle = (global::System.Int64)copyPtr.ToPointer();
         return handle;
     }
     [global::System.Security.SecuritySafeCriticalAttribute()]
@@ -110,12 +110,12 @@ internal partial class Module1
     internal static unsafe global::CustomFunctionsHandle* CopyCustomFunctionsHandle(global::CustomFunctionsHandle* handle, global::CustomFunctionsHandle* source)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)source);
-        global::System.IntPtr gp2;
+        global::System.IntPtr copyPtr;
         {
             global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-            gp2 = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
+            copyPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
         }
-        *(global::System.Int64*)handle = (global::System.Int64)gp2.ToPointer();
+        *(global::System.Int64*)handle = (global::System.Int64)copyPtr.ToPointer();
         return handle;
     }
     internal static unsafe void ResetNodeRange(global::ICustomFunctionNode** _First, global::ICustomFunctionNode** _Last, global::NodeAllocator* _Al)
@@ -958,12 +958,12 @@ internal partial class Module1
     internal static unsafe global::UIntActionHandle* CopyUIntActionHandle(global::UIntActionHandle* handle, global::UIntActionHandle* source)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)source);
-        global::System.IntPtr gp2;
+        global::System.IntPtr copyPtr;
         {
             global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-            gp2 = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
+            copyPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
         }
-        *(global::System.Int64*)handle = (global::System.Int64)gp2.ToPointer();
+        *(global::System.Int64*)handle = (global::System.Int64)copyPtr.ToPointer();
         return handle;
     }
     /// <summary>
@@ -995,12 +995,12 @@ internal partial class Module1
     internal static unsafe global::ActionHandle* CopyActionHandle(global::ActionHandle* handle, global::ActionHandle* source)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)source);
-        global::System.IntPtr gp2;
+        global::System.IntPtr copyPtr;
         {
             global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-            gp2 = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
+            copyPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
         }
-        *(global::System.Int64*)handle = (global::System.Int64)gp2.ToPointer();
+        *(global::System.Int64*)handle = (global::System.Int64)copyPtr.ToPointer();
         return handle;
     }
     /// <summary>
@@ -1033,12 +1033,12 @@ internal partial class Module1
     internal static unsafe global::BoolActionHandle* CopyBoolActionHandle(global::BoolActionHandle* handle, global::BoolActionHandle* source)
     {
         global::System.IntPtr gp = new global::System.IntPtr(*(global::System.Int64*)source);
-        global::System.IntPtr gp2;
+        global::System.IntPtr copyPtr;
         {
             global::System.Runtime.InteropServices.GCHandle gc = (global::System.Runtime.InteropServices.GCHandle)gp;
-            gp2 = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
+            copyPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gc.Target);
         }
-        *(global::System.Int64*)handle = (global::System.Int64)gp2.ToPointer();
+        *(global::System.Int64*)handle = (global::System.Int64)copyPtr.ToPointer();
         return handle;
     }
     /// <summary>

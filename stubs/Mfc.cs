@@ -46,18 +46,18 @@ internal unsafe partial class Module1
         throw new OutOfMemoryException();
     }
 
-    internal static partial void AfxThrowOleException(int p0)
+    internal static partial void AfxThrowOleException(int sc)
     {
-        throw new COMException(null, p0);
+        throw new COMException(null, sc);
     }
 
-    internal static long GetInteropWindowId(InteropWindow* A_0)
+    internal static long GetInteropWindowId(InteropWindow* window)
     {
-        return *(long*)A_0;
+        return *(long*)window;
     }
 
-    internal static void EnableManageLayouts(ManageLayoutsWindow* A_0, bool canInteract)
+    internal static void EnableManageLayouts(ManageLayoutsWindow* window, bool canInteract)
     {
-        *(bool*)A_0 = canInteract;
+        *(bool*)window = canInteract;
     }
 }
