@@ -743,13 +743,13 @@ internal unsafe partial class Module1
 
     internal static NETFramework* PassThroughNetFramework(NETFramework* destination, NETFramework* source)
     {
-        // Returns the destination unchanged. source is never read, so nothing is copied here.
+        // Returns the destination unchanged. The source is never read, so nothing is copied here.
         return destination;
     }
 
     internal static NETFramework* PassThroughNetFrameworkCopy(NETFramework* destination, NETFramework* source)
     {
-        // Same as PassThroughNetFramework: source is never read.
+        // Same as PassThroughNetFramework: the source is never read.
         return destination;
     }
 
