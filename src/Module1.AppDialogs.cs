@@ -354,15 +354,15 @@ internal partial class Module1 {
 	    *_Right =  temp;
 	}
 
-	internal static unsafe ulong GetCuMaxSize(CuObject* self) {
+	internal static unsafe ulong GetMaxUnistringCount(CuObject* self) {
         // This matches the count limit in AllocateUnistringBuffer, where 2^59 − 1 elements of 32
         // bytes still fit in 64 bits.
         return  576460752303423487;
 	}
 
-	internal static unsafe Draco.unistring* AllocateUnistringBuffer(FuObject* allocator, ulong _Count) {
+	internal static unsafe Draco.unistring* AllocateUnistringBuffer(UnistringAllocator* allocator, ulong _Count) {
         // 576460752303423487 is 2^59 − 1. Times 32 that is 2^64 − 32, so any count at or below it
-        // multiplies without wrapping. GetCuMaxSize returns the same number.
+        // multiplies without wrapping. GetMaxUnistringCount returns the same number.
         if (_Count > 576460752303423487) {
             ThrowLengthError();
         }
@@ -555,7 +555,7 @@ internal partial class Module1 {
         jbt(self);
 	}
 
-	internal static unsafe void ClearIntRange(int* _First, int* _Last, HtAllocator* _Al) {
+	internal static unsafe void ClearIntRange(int* _First, int* _Last, IntAllocator* _Al) {
 
 	}
 
@@ -563,15 +563,15 @@ internal partial class Module1 {
 
 	}
 
-	internal static unsafe ulong GetCvMaxSize(CvObject* self) {
+	internal static unsafe ulong GetMaxIntCount(CvObject* self) {
         // This matches the count limit in AllocateIntBuffer, where 2^62 − 1 four-byte ints still
         // fit in 64 bits.
         return  4611686018427387903;
 	}
 
-	internal static unsafe int* AllocateIntBuffer(HtAllocator* allocator, ulong _Count) {
+	internal static unsafe int* AllocateIntBuffer(IntAllocator* allocator, ulong _Count) {
         // 4611686018427387903 is 2^62 − 1. Times 4 that is 2^64 − 4, so counts at or below it
-        // cannot wrap in the multiply. GetCvMaxSize returns the same number.
+        // cannot wrap in the multiply. GetMaxIntCount returns the same number.
         if (_Count > 4611686018427387903) {
             ThrowLengthError();
         }

@@ -83,7 +83,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct FindSource { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct FinishCallbackHandleSlot { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct FqObject { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct FuObject { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct IntAllocator { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct FyObject { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GaObject { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GbObject { }
@@ -96,7 +96,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HostFolderHandleSlot { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HostedTagAlertUIHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HostedTagAlertWnd { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HtAllocator { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HudSubjectHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HwndSourceHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct IAddonCreationModel { }
@@ -192,6 +191,7 @@ internal struct IFieldPickerMixedModel { [StructLayout(LayoutKind.Sequential, Si
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct TreeNodeBase { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UIntActionHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UIntActionSlot { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UnistringAllocator { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UploadingItemArrayHandleSlot { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UploadingItemHandleSlot { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct UpperBoundSource { }

@@ -37,8 +37,8 @@ public unsafe class NativeMemoryTests
             [n => Module1.AllocateScriptNodeArray(null, n)] = Module1.GetScriptNodeMaxCount(null),
             [n => Module1.AllocateCharBuffer(null, n)] = Module1.GetByteMaxCount(null),
             [n => Module1.AllocateGcBuffer(null, n)] = Module1.GetGbMaxSize(null),
-            [n => Module1.AllocateUnistringBuffer(null, n)] = Module1.GetCuMaxSize(null),
-            [n => Module1.AllocateIntBuffer(null, n)] = Module1.GetCvMaxSize(null),
+            [n => Module1.AllocateUnistringBuffer(null, n)] = Module1.GetMaxUnistringCount(null),
+            [n => Module1.AllocateIntBuffer(null, n)] = Module1.GetMaxIntCount(null),
         };
         foreach (var allocator in allocators)
         {
